@@ -1,0 +1,47 @@
+using UnityEngine;
+using System.Collections;
+
+/// <summary>
+/// Survives scene changes and loads the level stored in _nivel once the "LoadingScreen" scene has
+/// opened.
+/// </summary>
+public class LoadingScreen : MonoBehaviour {
+	
+	public string _nivel;
+
+	private static LoadingScreen instance = null;
+
+	public static LoadingScreen Instance
+	{
+		get
+		{
+			return instance;
+		}
+	}
+
+	void Awake()
+	{
+		// The last instance to wake up replaces the static reference; older ones are not
+		// destroyed.
+		instance = this;
+		DontDestroyOnLoad(gameObject);
+		_nivel = string.Empty;
+	}
+
+	public static void CargarNivel(string nivel)
+	{
+		// Only stores the name; the load itself starts once the "LoadingScreen" scene is open.
+		Instance._nivel = nivel;
+	}
+
+	IEnumerator OnLevelWasLoaded(int level)
+	{
+		if (Application.loadedLevelName == "LoadingScreen")
+		{
+			// Waits a second so the loading screen is visible before the asynchronous load begins.
+			yield return new WaitForSeconds(1.0f);
+			AsyncOperation async = Application.LoadLevelAsync(Instance._nivel);
+			yield return async;
+		}
+	}
+}
