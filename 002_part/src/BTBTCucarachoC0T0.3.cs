@@ -1,5 +1,3 @@
-using UnityEngine;
-using UnityEngine.Events;
 using Behave.Runtime;
 
 public partial class BTBTCucarachoC0T0 : Tree {

@@ -1,5 +1,4 @@
 using System;
-using BLBTCucaracho = Behave.Runtime.Bindings.Design.BTCucarachoC0T3;
 
 /*
  * PATH: Designs/Src/BTBTCucaracho.cs
@@ -226,14 +225,14 @@ public class BTBTCucarachoC0T3 : Behave.Runtime.Tree {
 			// call.
 			if (init) {
 				if (AIFVeoTrampa != null) {
-					if (AIFVeoTrampa(sender, stringParameter, floatParameter, agent, data) == Behave.Runtime.BehaveResult.Fail) {
+					if (AIFVeoTrampa(sender, stringParameter, floatParameter, agent, data) == Behave.Runtime.BehaveResult.Failure) {
 						activeID = -1;
-						return Behave.Runtime.BehaveResult.Fail;
+						return Behave.Runtime.BehaveResult.Failure;
 					}
 				} else if (AIFSVeoTrampa != null) {
-					if (AIFSVeoTrampa(sender) == Behave.Runtime.BehaveResult.Fail) {
+					if (AIFSVeoTrampa(sender) == Behave.Runtime.BehaveResult.Failure) {
 						activeID = -1;
-						return Behave.Runtime.BehaveResult.Fail;
+						return Behave.Runtime.BehaveResult.Failure;
 					}
 				}
 			}
@@ -260,14 +259,14 @@ public class BTBTCucarachoC0T3 : Behave.Runtime.Tree {
 		case 11: {
 			if (init) {
 				if (AIFDecidirTrampa != null) {
-					if (AIFDecidirTrampa(sender, stringParameter, floatParameter, agent, data) == Behave.Runtime.BehaveResult.Fail) {
+					if (AIFDecidirTrampa(sender, stringParameter, floatParameter, agent, data) == Behave.Runtime.BehaveResult.Failure) {
 						activeID = -1;
-						return Behave.Runtime.BehaveResult.Fail;
+						return Behave.Runtime.BehaveResult.Failure;
 					}
 				} else if (AIFSDecidirTrampa != null) {
-					if (AIFSDecidirTrampa(sender) == Behave.Runtime.BehaveResult.Fail) {
+					if (AIFSDecidirTrampa(sender) == Behave.Runtime.BehaveResult.Failure) {
 						activeID = -1;
-						return Behave.Runtime.BehaveResult.Fail;
+						return Behave.Runtime.BehaveResult.Failure;
 					}
 				}
 			}
@@ -289,14 +288,14 @@ public class BTBTCucarachoC0T3 : Behave.Runtime.Tree {
 		case 12: {
 			if (init) {
 				if (AIFActualizarRuta != null) {
-					if (AIFActualizarRuta(sender, stringParameter, floatParameter, agent, data) == Behave.Runtime.BehaveResult.Fail) {
+					if (AIFActualizarRuta(sender, stringParameter, floatParameter, agent, data) == Behave.Runtime.BehaveResult.Failure) {
 						activeID = -1;
-						return Behave.Runtime.BehaveResult.Fail;
+						return Behave.Runtime.BehaveResult.Failure;
 					}
 				} else if (AIFSActualizarRuta != null) {
-					if (AIFSActualizarRuta(sender) == Behave.Runtime.BehaveResult.Fail) {
+					if (AIFSActualizarRuta(sender) == Behave.Runtime.BehaveResult.Failure) {
 						activeID = -1;
-						return Behave.Runtime.BehaveResult.Fail;
+						return Behave.Runtime.BehaveResult.Failure;
 					}
 				}
 			}
@@ -1006,11 +1005,11 @@ public class BTBTCucarachoC0T3 : Behave.Runtime.Tree {
 			}
 			return Behave.Runtime.BehaveResult.Running;
 		}
-		case Behave.Runtime.BehaveResult.Fail: {
+		case Behave.Runtime.BehaveResult.Failure: {
 			// On Fail the whole sequence rewinds to the first step. Later steps are not run on
 			// this tick.
 			Reset0(agent, sender, data);
-			return Behave.Runtime.BehaveResult.Fail;
+			return Behave.Runtime.BehaveResult.Failure;
 		}
 		}
 		// Running from a step leaves idx0 unchanged, so the next Tick resumes the same step rather
@@ -1042,9 +1041,9 @@ public class BTBTCucarachoC0T3 : Behave.Runtime.Tree {
 			Reset1(agent, sender, data);
 			return Behave.Runtime.BehaveResult.Success;
 		}
-		if (___r == Behave.Runtime.BehaveResult.Fail) {
+		if (___r == Behave.Runtime.BehaveResult.Failure) {
 			Reset1(agent, sender, data);
-			return Behave.Runtime.BehaveResult.Fail;
+			return Behave.Runtime.BehaveResult.Failure;
 		}
 		return Behave.Runtime.BehaveResult.Running;
 	}
@@ -1067,9 +1066,9 @@ public class BTBTCucarachoC0T3 : Behave.Runtime.Tree {
 			Reset2(agent, sender, data);
 			return Behave.Runtime.BehaveResult.Success;
 		}
-		if (___r == Behave.Runtime.BehaveResult.Fail) {
+		if (___r == Behave.Runtime.BehaveResult.Failure) {
 			Reset2(agent, sender, data);
-			return Behave.Runtime.BehaveResult.Fail;
+			return Behave.Runtime.BehaveResult.Failure;
 		}
 		return Behave.Runtime.BehaveResult.Running;
 	}
@@ -1088,9 +1087,9 @@ public class BTBTCucarachoC0T3 : Behave.Runtime.Tree {
 			Reset3(agent, sender, data);
 			return Behave.Runtime.BehaveResult.Success;
 		}
-		if (___r == Behave.Runtime.BehaveResult.Fail) {
+		if (___r == Behave.Runtime.BehaveResult.Failure) {
 			Reset3(agent, sender, data);
-			return Behave.Runtime.BehaveResult.Fail;
+			return Behave.Runtime.BehaveResult.Failure;
 		}
 		return Behave.Runtime.BehaveResult.Running;
 	}

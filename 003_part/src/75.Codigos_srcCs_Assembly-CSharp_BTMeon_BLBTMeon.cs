@@ -1,6 +1,5 @@
 using System;
 using Behave.Runtime;
-using Action = Behave.Runtime.Action;
 
 public class BLBTMeon
 {

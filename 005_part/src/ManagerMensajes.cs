@@ -8,6 +8,11 @@ public class ManagerMensajes : MonoBehaviour
     public string _levelFileName;
     public SystemLanguage _idioma;
     private Dictionary<string,Mensaje> _listaMensajes = new Dictionary<string,Mensaje>();
+
+    void Awake()
+    {
+        Initialize();
+    }
  
     /// <summary>
     /// Uicaliza la Biblioteca y lee el XML

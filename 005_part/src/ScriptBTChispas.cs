@@ -55,7 +55,7 @@ public class ScriptBTChispas : MonoBehaviour, Behave.Runtime.IAgent {
     }
 	
 	void Start () {
-		m_BTree = BLBTChispas.InstantiateTree(BLBTChispas.TreeType.Tree, this);
+		m_BTree = BLBTChispas.InstantiateTree(BLBTChispas.TreeType.BTChispas_Main, this);
 		
 		destList = GameObject.FindGameObjectsWithTag("Waypoint");
 		interList = FindObjectsOfType(typeof(Interruptor)) as Interruptor[];

@@ -127,7 +127,7 @@ public class ScriptBTCucaracho : MonoBehaviour, IAgent
     private void Start()
     {
         
-        m_BTree = BLBTCucaracho.InstantiateTree(BLBTCucaracho.TreeType.Tree, this);
+        m_BTree = BLBTCucaracho.InstantiateTree(BLBTCucaracho.TreeType.BTCuca_Main, this);
         destList = GameObject.FindGameObjectsWithTag("WaypointC");
         
         _VEnemigo = GetComponent<VistaEnemigo>();

@@ -54,7 +54,7 @@ public class ScriptBTMeon : MonoBehaviour, IAgent {
 
     // Use this for initialization
     void Start () {	    
-	    m_BTree = global::BLBTMeon.InstantiateTree (BLBTMeon.TreeType.Default, this);
+	    m_BTree = global::BLBTMeon.InstantiateTree (BLBTMeon.TreeType.BTMeon_IAMeon, this);
         destList = GameObject.FindGameObjectsWithTag("Waypoint");
         _VEnemigo = GetComponent<VistaEnemigo>();
         _player = GameObject.FindGameObjectWithTag("Player");

@@ -48,7 +48,7 @@ public class ScriptBTMoco : MonoBehaviour, IAgent {
 	
   	// Use this for initialization
 	void Start () {
-        m_BTree = global::BLBTMoco.InstantiateTree(BLBTMoco.TreeType.Default, this);
+        m_BTree = global::BLBTMoco.InstantiateTree(BLBTMoco.TreeType.BTMoco_Main, this);
         destList = GameObject.FindGameObjectsWithTag("WaypointC");
         m_MyNavMeshAgent = gameObject.GetComponent<NavMeshAgent>();
         _VEnemigo = GetComponent<VistaEnemigo>();
