@@ -240,7 +240,8 @@ namespace UnityEngine
 
 	public class NavMeshAgent : Behaviour
 	{
-		// No navigation mesh: the agent walks straight toward its destination at its speed.
+		// No navigation mesh: the agent walks straight toward its destination at its speed. A new
+		// destination sets a stopped agent going again, as the scripts expect of Unity 4.
 		bool hasPath, stopped;
 		Vector3 target;
 		public float speed = 3.5f, acceleration = 8f, stoppingDistance;
@@ -249,7 +250,7 @@ namespace UnityEngine
 		public OffMeshLinkData currentOffMeshLinkData { get { return new OffMeshLinkData(); } }
 
 		public Vector3 destination { get { return hasPath ? target : transform.position; } set { SetDestination(value); } }
-		public bool SetDestination(Vector3 target) { this.target = target; hasPath = true; return true; }
+		public bool SetDestination(Vector3 target) { this.target = target; hasPath = true; stopped = false; return true; }
 		public float remainingDistance { get { return hasPath ? Vector3.Distance(transform.position, target) : 0f; } }
 		public void ResetPath() { hasPath = false; }
 		public void Stop() { stopped = true; }

@@ -30,7 +30,7 @@ namespace UnityEngine
 		public static void LogError(object message)
 		{
 			Host.Errors.Add(message.ToString());
-			Console.Error.WriteLine("error: " + message);
+			Console.Error.WriteLine("error: " + message.ToString().Split('\n')[0]);
 		}
 	}
 

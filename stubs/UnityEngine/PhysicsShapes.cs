@@ -30,7 +30,8 @@ namespace UnityEngine
 			return Math.Abs(d.x) < e.x + 2 * margin && Math.Abs(d.y) < e.y + 2 * margin && Math.Abs(d.z) < e.z + 2 * margin;
 		}
 
-		// The distance along a unit direction to where the ray enters the shape (0 from inside it).
+		// The distance along a unit direction to where the ray enters the shape; as in Unity, a ray that
+		// starts inside a shape does not hit it.
 		internal static bool RayHits(Collider c, Vector3 origin, Vector3 dir, out float t)
 		{
 			t = 0;
@@ -39,7 +40,7 @@ namespace UnityEngine
 			{
 				Vector3 oc = origin - s.bounds.center;
 				float r = s.worldRadius, b = Vector3.Dot(oc, dir), q = oc.sqrMagnitude - r * r;
-				if (q <= 0) return true;
+				if (q <= 0) return false;
 				float disc = b * b - q;
 				if (b > 0 || disc < 0) return false;
 				t = -b - (float)Math.Sqrt(disc);
@@ -60,7 +61,7 @@ namespace UnityEngine
 				if (near > far) return false;
 			}
 			t = near;
-			return true;
+			return near > 0;
 		}
 	}
 }

@@ -431,7 +431,7 @@ namespace UnityEngine
 					Collider a = all[i], b = all[j];
 					if (a.attachedRigidbody != null && a.attachedRigidbody == b.attachedRigidbody) continue;
 					bool trigger = a.isTrigger || b.isTrigger;
-					if (PhysicsShapes.Overlap(a, b, trigger ? 0f : 0.05f)) now.Add(Tuple.Create(a, b));
+					if (PhysicsShapes.Overlap(a, b, trigger ? 0f : 0.01f)) now.Add(Tuple.Create(a, b));
 				}
 			foreach (var pair in now)
 			{

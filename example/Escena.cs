@@ -1,0 +1,369 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// What the game's scene files would hold, built through the engine stand-in's host side: the first
+/// scene with the persistent objects, the levels and the prefabs they spawn, with their inspector values.
+/// </summary>
+public static class Escena
+{
+	public static readonly string[] Niveles = { "Inicio", "LaHabitacion", "SeleccionPerfil", "NivelTutorial", "Nivel1" };
+
+	public static GameObject Manager, Jugador, CamaraHud, HudManager, Menu;
+
+	// A fresh engine with every level and prefab registered.
+	public static void Preparar()
+	{
+		Host.Reset();
+		Host.PersistentDataPath = System.IO.Directory.CreateTempSubdirectory("partida").FullName;
+		Host.RegisterLevel("Inicio", Inicio);
+		Host.RegisterLevel("LaHabitacion", () => Camara());
+		Host.RegisterLevel("SeleccionPerfil", () => { Camara(); Con<ProfileManager>(Objeto("Perfiles")); });
+		Host.RegisterLevel("NivelTutorial", () => Nivel("GestionTutorial"));
+		Host.RegisterLevel("Nivel1", () => Nivel("GestionRes_1"));
+		Prefabs();
+	}
+
+	// The game as the player opens it: the first scene, then a profile typed on the keyboard.
+	public static void Empezar(string perfil)
+	{
+		Preparar();
+		Host.LoadFirstLevel("Inicio");
+		Host.Step();
+		((ProfileManager)UnityEngine.Object.FindObjectOfType(typeof(ProfileManager))).NewProfile(perfil);
+	}
+
+	public static GameObject Objeto(string nombre, GameObject padre = null, string tag = "Untagged", Vector3 pos = default(Vector3))
+	{
+		GameObject go = new GameObject(nombre);
+		go.tag = tag;
+		if (padre != null) go.transform.parent = padre.transform;
+		go.transform.localPosition = pos;
+		return go;
+	}
+
+	public static T Con<T>(GameObject go) where T : Component { return go.AddComponent<T>(); }
+
+	static GameObject Caja(string nombre, GameObject padre, Vector3 pos, Vector3 escala, string tag = "Untagged")
+	{
+		GameObject go = Objeto(nombre, padre, tag, pos);
+		go.transform.localScale = escala;
+		Con<BoxCollider>(go);
+		return go;
+	}
+
+	static TextMesh Texto(string nombre, GameObject padre)
+	{
+		GameObject go = Objeto(nombre, padre);
+		Con<MeshRenderer>(go);
+		return Con<TextMesh>(go);
+	}
+
+	static GameObject Camara()
+	{
+		GameObject camara = Objeto("Main Camera", null, "MainCamera", new Vector3(0, 30, 0));
+		camara.transform.rotation = Quaternion.Euler(90, 0, 0);
+		Con<Camera>(camara);
+		Con<ScriptCamara>(camara);
+		return camara;
+	}
+
+	static void Inicio()
+	{
+		Manager = Objeto("GameManager");
+		Jugador = JugadorBert();
+		CamaraHud = Hud();
+		HudManager = HudMenus();
+
+		GestorInputs inputs = Con<GestorInputs>(Manager);
+		inputs._ventanaMandoDesconectado = Objeto("MandoDesconectado");
+		inputs._ventanaMandoDesconectado.active = false;
+		GameManagerSingleton gm = Con<GameManagerSingleton>(Manager);
+		gm.tiempoSpawnCucaracho = 90;
+		gm._tscReducido = 30;
+		gm._tscReducidoMargen = 5;
+		gm.camaraHUD = CamaraHud;
+		gm.HudManager = HudManager;
+		gm.enemy = (GameObject)Resources.Load("Prefabs/Cucaracho");
+		gm.persistentObjects = new[] { HudManager, inputs._ventanaMandoDesconectado };
+		LevelManager lm = Con<LevelManager>(Manager);
+		lm._fileName = "Prerequisitos";
+		lm._levelFileName = "Niveles";
+		lm._saveGameFileName = "save.xml";
+		ManagerMensajes mm = Con<ManagerMensajes>(Manager);
+		mm._levelFileName = "Mensajes";
+		mm._idioma = SystemLanguage.English;
+		Con<SoundDB>(Manager).inputFile = "Sonidos";
+		Con<SoundManager>(Manager);
+		Con<AtencionSoundManager>(Manager);
+		VisualSoundManager vsm = Con<VisualSoundManager>(Manager);
+		vsm.planoS = (GameObject)Resources.Load("Prefabs/PlanoS");
+
+		Camara();
+		Con<ProfileManager>(Objeto("Perfiles"));
+	}
+
+	static GameObject JugadorBert()
+	{
+		GameObject bert = Objeto("Bert", null, "Player", new Vector3(0, 1, 0));
+		Con<Rigidbody>(bert);
+		Con<BoxCollider>(bert).size = new Vector3(1, 2, 1);
+		Con<AudioSource>(bert);
+		Con<SoundManager>(bert);
+		GameObject modelo = Objeto("Bert", Objeto("BertModelo", bert));
+		Con<Animation>(modelo);
+		Con<SkinnedMeshRenderer>(Objeto("Bip001 Pelvis", Objeto("Bip001", modelo)));
+		Con<ParticleEmitter>(Objeto("DestelloRastro", bert)).emit = false;
+		Con<Light>(Objeto("BlueLight", bert));
+		GameObject electrico = Objeto("Electrico", bert);
+		Con<ParticleRenderer>(electrico);
+		Con<LightningBolt>(electrico).target = Objeto("Target", electrico, "Untagged", new Vector3(0, 0, 4)).transform;
+		Con<AudioSource>(Objeto("PisadasSoundEmiter", bert));
+		GameObject linterna = Objeto("Linterna", bert);
+		Con<Light>(linterna);
+
+		Con<CharacterControls>(bert);
+		Con<BertAnim>(bert);
+		LifeComponent vida = Con<LifeComponent>(bert);
+		vida.m_InitialLife = 100;
+		vida.tiempoInvencible = 1;
+		Con<WeaponManager>(bert);
+		Con<Linterna>(bert)._linterna = linterna;
+		Con<Pisadas>(bert);
+		Con<EfectoInvencible>(bert);
+		return bert;
+	}
+
+	static GameObject Hud()
+	{
+		GameObject hud = Objeto("CamaraHUD");
+		Con<Camera>(hud);
+		HudComponent hc = Con<HudComponent>(hud);
+		hc._enemyHud = Objeto("EnemyHud", hud);
+		hc._hudContador = Objeto("Contador", hud);
+		hc._labelContador = Texto("LabelContador", hc._hudContador);
+		hc._textoContador = Texto("TextoContador", hc._hudContador);
+		hc._hudMando = Objeto("HudMando", hud);
+		hc._hudTeclado = Objeto("HudTeclado", hud);
+		hc._playerLabel = Texto("PlayerLabel", hud);
+		hc._messageArea = Objeto("Mensajes", hud);
+		HUDMessageManager mensajes = Con<HUDMessageManager>(hc._messageArea);
+		mensajes._icon = Objeto("Icono", hc._messageArea);
+		Con<MeshRenderer>(mensajes._icon);
+		mensajes._back = Objeto("Fondo", hc._messageArea);
+		Con<MeshRenderer>(mensajes._back);
+		mensajes._message = Texto("Texto", hc._messageArea);
+		mensajes._timeShown = 3;
+		mensajes._tiempoFade = 1;
+		return hud;
+	}
+
+	static GameObject HudMenus()
+	{
+		GameObject manager = Objeto("HudManager", null, "HudManager");
+		Menu = Objeto("CamaraMenu");
+		Menu.transform.parent = manager.transform;
+		MenuOptionScript menu = Con<MenuOptionScript>(Menu);
+		menu._hudMuerte = Objeto("HudMuerte", Menu);
+		menu._hudVictoria = Objeto("HudVictoria", Menu);
+		menu._hudMenuContextual = Objeto("MenuContextual", Menu);
+		menu._menuContextualAvailable = true;
+		menu._hudMuerte.active = menu._hudVictoria.active = menu._hudMenuContextual.active = false;
+		Menu.active = false;
+
+		Hud hud = Con<Hud>(manager);
+		hud._cameraHUD = CamaraHud;
+		hud._cameraMenu = Menu;
+		Con<ControlSlotLleno>(manager);
+		SlotLleno slots = Con<SlotLleno>(manager);
+		slots._slot1 = Iconos("Slot1", manager);
+		slots._slot2 = Iconos("Slot2", manager);
+		slots._slot3 = Iconos("Slot3", manager);
+		return manager;
+	}
+
+	static GameObject[] Iconos(string nombre, GameObject padre)
+	{
+		GameObject slot = Objeto(nombre, padre);
+		GameObject[] iconos = new GameObject[10];
+		for (int i = 0; i < iconos.Length; i++)
+		{
+			iconos[i] = Objeto(nombre + "_" + i, slot);
+			iconos[i].active = false;
+		}
+		return iconos;
+	}
+
+	// A level: floors, the player's and the boss's waypoints, a crate zone, a switch, the pests'
+	// and the items' managers and the main camera.
+	static void Nivel(string composicion)
+	{
+		Caja("Suelo", null, new Vector3(0, -0.5f, 0), new Vector3(60, 1, 60), "Suelo");
+		foreach (Vector3 p in new[] { new Vector3(-10, 1, -10), new Vector3(10, 1, -10), new Vector3(-10, 1, 10), new Vector3(10, 1, 10) })
+			Objeto("Waypoint", null, "Waypoint", p);
+		foreach (Vector3 p in new[] { new Vector3(-20, 1, 0), new Vector3(20, 1, 0), new Vector3(0, 1, 20) })
+			Objeto("WaypointC", null, "WaypointC", p);
+		Con<ZonaCajas>(Objeto("ZonaCajas", null, "Untagged", new Vector3(0, 0.5f, -20)));
+		Interruptor(new Vector3(-20, 1, -20));
+		Con<GestionPestNivel>(Objeto("GestionPest")).cNivel = composicion;
+		GestionItemsNivel items = Con<GestionItemsNivel>(Objeto("GestionItems"));
+		items._objetosNivel = (ENUM_OBJ_CAZA[])Enum.GetValues(typeof(ENUM_OBJ_CAZA));
+		items._objetosProbabilidad = new int[items._objetosNivel.Length];
+		Camara();
+	}
+
+	static GameObject Interruptor(Vector3 pos)
+	{
+		GameObject go = Caja("Interruptor", null, pos, new Vector3(2, 2, 2));
+		go.collider.isTrigger = true;
+		Con<AudioSource>(go);
+		Objeto("ElectricTarget1", go, "Untagged", new Vector3(0, 1, 0));
+		Objeto("ElectricTarget2", go, "Untagged", new Vector3(0, -1, 0));
+		IconoEmergente icono = Con<IconoEmergente>(go);
+		icono.planoE = Objeto("Icono", go);
+		Con<MeshRenderer>(icono.planoE);
+		icono.iniPoint = Objeto("Ini", go);
+		icono.finPoint = Objeto("Fin", go, "Untagged", new Vector3(0, 1, 0));
+		icono.mat = new Material();
+		icono.matMando = new Material();
+		icono.altMat = new Material();
+		Interruptor interruptor = Con<Interruptor>(go);
+		interruptor.Peligro = new GameObject[0];
+		interruptor.duracion = 5;
+		interruptor.cooldown = 2;
+		interruptor.feedbackRoto = (GameObject)Resources.Load("Prefabs/Roto");
+		interruptor.spawnPointFeedbackRoto = Objeto("SpawnRoto", go, "Untagged", new Vector3(0, 2, 0));
+		return go;
+	}
+
+	static GameObject Efecto(string nombre)
+	{
+		GameObject go = Objeto(nombre);
+		Con<AudioSource>(go);
+		return go;
+	}
+
+	static GameObject Plaga(string nombre, float vida)
+	{
+		GameObject go = Objeto(nombre, null, "Pest");
+		Con<BoxCollider>(go).center = new Vector3(0, 0.5f, 0);
+		Con<AudioSource>(go);
+		Con<NavMeshAgent>(go).speed = 3;
+		Con<Animation>(Objeto("Modelo", go));
+		LifeComponent lc = Con<LifeComponent>(go);
+		lc.m_InitialLife = vida;
+		lc._efectoSangre = (GameObject)Resources.Load("Prefabs/Sangre");
+		return go;
+	}
+
+	static void Prefabs()
+	{
+		Host.RegisterPrefab("Prefabs/Sangre", () => Efecto("Sangre"));
+		Host.RegisterPrefab("Prefabs/Explosion", () => Efecto("Explosion"));
+		Host.RegisterPrefab("Prefabs/Roto", () => Efecto("Roto"));
+		Host.RegisterPrefab("Prefabs/PlanoS", () =>
+		{
+			GameObject go = Objeto("PlanoS");
+			Con<MeshRenderer>(go);
+			Con<ControlPlano>(go);
+			return go;
+		});
+		Host.RegisterPrefab("Prefabs/Caja", () =>
+		{
+			GameObject go = Caja("Caja", null, Vector3.zero, Vector3.one);
+			go.collider.isTrigger = true;
+			Con<ScriptCaja>(go);
+			return go;
+		});
+		Host.RegisterPrefab("Prefabs/Chispas", () =>
+		{
+			GameObject go = Plaga("Chispas", 10);
+			Con<MeshRenderer>(Objeto("Modelo_cuerpo", Objeto("chispitas2", Objeto("ChispasModel", go))));
+			foreach (string rayo in new[] { "Electrico1", "Electrico2" })
+			{
+				GameObject r = Objeto(rayo, go);
+				Con<ParticleRenderer>(r);
+				Con<LightningBolt>(r);
+			}
+			ScriptBTChispas ia = Con<ScriptBTChispas>(go);
+			ia.m_TreeSecsToUpdateAI = 0;
+			ia._explosion = (GameObject)Resources.Load("Prefabs/Explosion");
+			ia._efectoSangre = (GameObject)Resources.Load("Prefabs/Sangre");
+			return go;
+		});
+		Host.RegisterPrefab("Prefabs/Moco", () =>
+		{
+			GameObject go = Objeto("Moco");
+			SphereCollider sc = Con<SphereCollider>(go);
+			sc.radius = 0.05f;
+			Con<Rigidbody>(go).useGravity = false;
+			ComponentePegajoso cp = Con<ComponentePegajoso>(go);
+			cp._efectoPlasta = (GameObject)Resources.Load("Prefabs/Sangre");
+			return go;
+		});
+		Host.RegisterPrefab("Prefabs/MocoVerde", () =>
+		{
+			GameObject go = Plaga("MocoVerde", 10);
+			Con<VistaEnemigo>(go);
+			ScriptBTMoco ia = Con<ScriptBTMoco>(go);
+			ia.m_TreeSecsToUpdateAI = 0;
+			ia._velProyectil = 10;
+			ia._prefabLanza = (GameObject)Resources.Load("Prefabs/Moco");
+			ia._efectoSangre = (GameObject)Resources.Load("Prefabs/Sangre");
+			return go;
+		});
+		Host.RegisterPrefab("Prefabs/Gasolina", () =>
+		{
+			GameObject go = Caja("Gasolina", null, Vector3.zero, new Vector3(1, 0.1f, 1));
+			go.collider.isTrigger = true;
+			return go;
+		});
+		Host.RegisterPrefab("Prefabs/PestMeon", () =>
+		{
+			GameObject go = Plaga("PestMeon", 10);
+			Con<VistaEnemigo>(go);
+			ScriptBTMeon ia = Con<ScriptBTMeon>(go);
+			ia.m_TreeSecsToUpdateAI = 0;
+			ia.gasolineTile = (GameObject)Resources.Load("Prefabs/Gasolina");
+			ia._fleeDistance = 5;
+			ia._cadenciaEscupir = 2;
+			ia._maxTiempoEspera = 3;
+			return go;
+		});
+		Host.RegisterPrefab("Prefabs/Cucaracho", Cucaracho);
+	}
+
+	static GameObject Cucaracho()
+	{
+		GameObject go = Objeto("Cucaracho", null, "Enemy");
+		Con<BoxCollider>(go).size = new Vector3(2, 2, 2);
+		Con<MeshRenderer>(go);
+		Con<AudioSource>(go);
+		Con<SoundManager>(go);
+		Con<NavMeshAgent>(go);
+		GameObject modelo = Objeto("CucaModel", go);
+		GameObject malla = Objeto("cucarachooorrrl", modelo);
+		Animation animacion = Con<Animation>(malla);
+		animacion.clip = animacion.GetClip("idle");
+		Con<MeshRenderer>(Objeto("cucarachoMesh", malla));
+		GameObject rig = Objeto("CucarachoRig", malla);
+		Objeto("Vertebra3", rig);
+		Objeto("Vertebra4", rig);
+		Con<Light>(Objeto("Point light", go)).enabled = false;
+		Con<AudioSource>(Objeto("PisadasSoundEmiter", go));
+
+		LifeComponent vida = Con<LifeComponent>(go);
+		vida.m_InitialLife = 100;
+		vida.tiempoInvencible = 1;
+		Con<VistaEnemigo>(go);
+		vida._cAnim = Con<CucarachoAnim>(go);
+		Con<MemoryManager>(go);
+		Con<EfectoInvencible>(go);
+		Pisadas pisadas = Con<Pisadas>(go);
+		pisadas.esEnemigo = true;
+		ScriptBTCucaracho ia = Con<ScriptBTCucaracho>(go);
+		ia.m_TreeSecsToUpdateAI = 0.1f;
+		ia.aceleracion = 8;
+		return go;
+	}
+}
