@@ -11,25 +11,31 @@ public static class Escena
 
 	public static GameObject Manager, Jugador, CamaraHud, HudManager, Menu;
 
-	// A fresh engine with every level and prefab registered.
-	public static void Preparar()
+	// A fresh engine with every level and prefab registered; saves go to a new folder unless one is given.
+	public static void Preparar(string guardado = null)
 	{
 		Host.Reset();
-		Host.PersistentDataPath = System.IO.Directory.CreateTempSubdirectory("partida").FullName;
+		Host.PersistentDataPath = guardado ?? System.IO.Directory.CreateTempSubdirectory("partida").FullName;
 		Host.RegisterLevel("Inicio", Inicio);
-		Host.RegisterLevel("LaHabitacion", () => Camara());
-		Host.RegisterLevel("SeleccionPerfil", () => { Camara(); Con<ProfileManager>(Objeto("Perfiles")); });
+		Host.RegisterLevel("LaHabitacion", Habitacion);
+		Host.RegisterLevel("SeleccionPerfil", SeleccionPerfil);
 		Host.RegisterLevel("NivelTutorial", () => Nivel("GestionTutorial"));
 		Host.RegisterLevel("Nivel1", () => Nivel("GestionRes_1"));
 		Prefabs();
 	}
 
-	// The game as the player opens it: the first scene, then a profile typed on the keyboard.
-	public static void Empezar(string perfil)
+	// The game as the player opens it: the first scene, which brings back a saved profile.
+	public static void Abrir(string guardado = null)
 	{
-		Preparar();
+		Preparar(guardado);
 		Host.LoadFirstLevel("Inicio");
 		Host.Step();
+	}
+
+	// Opened, then a new profile, as the keyboard gives it.
+	public static void Empezar(string perfil)
+	{
+		Abrir();
 		((ProfileManager)UnityEngine.Object.FindObjectOfType(typeof(ProfileManager))).NewProfile(perfil);
 	}
 
@@ -66,6 +72,84 @@ public static class Escena
 		Con<Camera>(camara);
 		Con<ScriptCamara>(camara);
 		return camara;
+	}
+
+	static TextMesh Etiqueta(GameObject boton)
+	{
+		TextMesh texto = Texto("Texto", boton);
+		texto.gameObject.active = false;
+		return texto;
+	}
+
+	// The room: its window of buttons, and the cameras the travelling moves between.
+	static void Habitacion()
+	{
+		Camara();
+		GameObject componentes = Objeto("ComponentesHabitacion");
+		HabitacionWindow ventana = Con<HabitacionWindow>(Objeto("Habitacion", componentes));
+		ventana._camara = Objeto("CamaraHabitacion");
+		Animation travelling = Con<Animation>(ventana._camara);
+		travelling.AddClip(new AnimationClip { name = "TravellingCamara", length = 2 }, "TravellingCamara");
+		travelling.AddClip(new AnimationClip { name = "TravellingEnciclopedia", length = 2 }, "TravellingEnciclopedia");
+		ventana._timeButtonChange = 0.2f;
+		ventana._rotationSpeed = 2;
+		string[] items = { "hab_new", "hab_load", "hab_encic", "hab_creditos", "mc_exit" };
+		ventana._buttons = new GameObject[items.Length];
+		for (int i = 0; i < items.Length; i++)
+		{
+			GameObject boton = Objeto(items[i], ventana.gameObject, "Untagged", new Vector3(i * 2 - 4, 1, 5));
+			MenuHabitacionButton mb = Con<MenuHabitacionButton>(boton);
+			mb._item = items[i];
+			mb._shownText = string.Empty;
+			mb._text = Texto("Texto", boton);
+			mb._textSizeSelected = 40;
+			mb._textSizeUnselected = 30;
+			mb._colorSelected = new Material();
+			mb._colorUnselected = new Material();
+			ventana._buttons[i] = boton;
+		}
+		TravellingCamara tc = Con<TravellingCamara>(Objeto("Travelling"));
+		tc._camaraHabitacion = ventana._camara;
+		tc._camaraSeleccionEscena = Objeto("CamaraSeleccionEscena");
+		Con<Window>(tc._camaraSeleccionEscena)._buttons = new GameObject[0];
+		tc._camaraSeleccionEscena.active = false;
+		tc._camaraEnciclopedia = Objeto("CamaraEnciclopedia");
+		tc._camaraEnciclopedia.active = false;
+		tc._camaraHudInput = Objeto("CamaraHudInput");
+		tc._componentesSeleccionHabitacion = componentes;
+		tc._offsetTime = 0.5f;
+		ventana._managerTravelling = tc;
+	}
+
+	// The profile screen and its keyboard, a window of keys in rows of three.
+	static void SeleccionPerfil()
+	{
+		Camara();
+		ProfileManager perfiles = Con<ProfileManager>(Objeto("Perfiles"));
+		perfiles.gameObject.active = false;
+		GameObject raiz = Objeto("Teclado");
+		Teclado teclado = Con<Teclado>(raiz);
+		teclado._manager = perfiles;
+		teclado._maxLength = 8;
+		teclado._texto = Texto("Nombre", raiz);
+		Window ventana = Con<Window>(raiz);
+		ventana._freeWindow = true;
+		ventana._anchoFila = 3;
+		ventana._item = string.Empty;
+		string[] teclas = { "A", "B", "C", "N", "del", "end" };
+		ventana._buttons = new GameObject[teclas.Length];
+		for (int i = 0; i < teclas.Length; i++)
+		{
+			GameObject tecla = Objeto(teclas[i], raiz);
+			Button boton = Con<Button>(tecla);
+			boton._item = teclas[i];
+			boton._display = string.Empty;
+			boton._hoverPlane = Objeto("Hover", tecla);
+			boton._disabledPlane = Objeto("Disabled", tecla);
+			boton._text = Etiqueta(tecla);
+			boton._ventana = ventana;
+			ventana._buttons[i] = tecla;
+		}
 	}
 
 	static void Inicio()
@@ -207,8 +291,8 @@ public static class Escena
 		Interruptor(new Vector3(-20, 1, -20));
 		Con<GestionPestNivel>(Objeto("GestionPest")).cNivel = composicion;
 		GestionItemsNivel items = Con<GestionItemsNivel>(Objeto("GestionItems"));
-		items._objetosNivel = (ENUM_OBJ_CAZA[])Enum.GetValues(typeof(ENUM_OBJ_CAZA));
-		items._objetosProbabilidad = new int[items._objetosNivel.Length];
+		items._objetosNivel = new[] { ENUM_OBJ_CAZA.mina, ENUM_OBJ_CAZA.cebo, ENUM_OBJ_CAZA.bocina, ENUM_OBJ_CAZA.detonador };
+		items._objetosProbabilidad = new[] { 2, 1, 1, 1 };
 		Camara();
 	}
 

@@ -254,12 +254,12 @@ public class GameManagerSingleton : MonoBehaviour
             var message = Instance.gameObject.GetComponent<ManagerMensajes>().GetTexto("pestsMuertos");
             MandarMensaje(message, TIPOSMENSAJE.CAJAS);
             GameManagerSingleton.GenerarCajasRecompensa();
-            Instance.StartCoroutine(Instance.PostRecompensa());
             // Once all pests are dead, the boss countdown is capped at 10 seconds.
             if(Instance.time > 10f)
             {
                 Instance.time = 10f;
             }
+            Instance.StartCoroutine(Instance.PostRecompensa());
         }
     }
 

@@ -141,8 +141,8 @@ namespace UnityEngine
 			AnimationState s = this[name];
 			foreach (AnimationState o in states.Values)
 				if (o != s && o.layer == s.layer) { o.playing = false; o.enabled = false; }
+			// As in Unity, a state keeps the time it was set to (a clip played backwards starts at its end).
 			s.playing = s.enabled = true;
-			s.time = 0;
 			return true;
 		}
 		public void CrossFade(string name) { if (!IsPlaying(name)) Play(name); }
@@ -155,7 +155,11 @@ namespace UnityEngine
 				if (!s.playing) continue;
 				s.time += dt * s.speed;
 				WrapMode mode = s.wrapMode != WrapMode.Default ? s.wrapMode : wrapMode;
-				if (mode != WrapMode.Loop && s.time >= s.length) { s.playing = s.enabled = false; }
+				if (mode != WrapMode.Loop && (s.speed >= 0 ? s.time >= s.length : s.time <= 0))
+				{
+					s.playing = s.enabled = false;
+					s.time = 0;
+				}
 			}
 		}
 	}

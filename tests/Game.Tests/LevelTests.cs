@@ -1,0 +1,132 @@
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+// Job 3: the course of a level, from its load to its end.
+public class LevelTests
+{
+	static GameManagerSingleton Juego { get { return GameManagerSingleton.Instance; } }
+	static HudComponent HudNivel { get { return Escena.CamaraHud.GetComponent<HudComponent>(); } }
+	static MenuOptionScript Menu { get { return Escena.Menu.GetComponent<MenuOptionScript>(); } }
+
+	static void CargarNivel(float cuentaAtras = 90)
+	{
+		Escena.Empezar("Ana");
+		Juego.tiempoSpawnCucaracho = cuentaAtras;
+		Application.LoadLevel("Nivel1");
+		Host.Step(3);
+	}
+
+	static string Mensaje()
+	{
+		return HudNivel._messageArea.GetComponent<HUDMessageManager>()._message.text;
+	}
+
+	[Fact]
+	public void TheLevelPlacesThePlayerCountsDownAndBringsTheBoss()
+	{
+		CargarNivel();
+		Vector3[] waypoints = GameObject.FindGameObjectsWithTag("Waypoint").Select(w => w.transform.position).ToArray();
+		Assert.Contains(Escena.Jugador.transform.position, waypoints);
+		Assert.Equal(100, Escena.Jugador.GetComponent<LifeComponent>().m_CurrentLife);
+		Assert.Equal(3, Juego._numPests);
+		Assert.Equal(3, GameObject.FindGameObjectsWithTag("Pest").Length);
+
+		Host.Run(30);
+		Assert.Equal("00:59", HudNivel._labelContador.text);
+		Assert.Null(GameObject.FindGameObjectWithTag("Enemy"));
+
+		Host.Run(61);
+		GameObject jefe = GameObject.FindGameObjectWithTag("Enemy");
+		Assert.True(jefe);
+		Assert.Contains(GameObject.FindGameObjectsWithTag("WaypointC"), w => Vector3.Distance(w.transform.position, jefe.transform.position) < 2);
+		Assert.Equal("The big cockroach is here!", Mensaje());
+		Assert.True(HudNivel._enemyHud.active);
+		Assert.False(HudNivel._hudContador.active);
+		Assert.Empty(Host.Errors);
+	}
+
+	[Fact]
+	public void TheCountdownShowsMinutesAndSeconds()
+	{
+		CargarNivel(125.7f);
+		Assert.Equal("02:05", HudNivel._labelContador.text);
+	}
+
+	[Fact]
+	public void TheLastPestsDeathGivesCratesAMessageAndAShorterCountdownThatStaysShort()
+	{
+		CargarNivel(200);
+		Juego._tscReducidoMargen = 5;
+		Juego._tscReducido = 30;
+		foreach (GameObject pest in GameObject.FindGameObjectsWithTag("Pest"))
+			pest.SendMessage("receiveDamage", 100);
+		Host.Step(2);
+
+		Assert.Equal(0, Juego._numPests);
+		Assert.Equal("All the pests are dead! Reward crates have appeared.", Mensaje());
+		Assert.Single(Object.FindObjectsOfType(typeof(ScriptCaja)));
+		Assert.True(GameManagerSingleton.GetTime() <= 10);
+		Host.Run(6);
+		Assert.True(GameManagerSingleton.GetTime() <= 5);
+	}
+
+	[Fact]
+	public void ThePlayerLosesOnlyAfterStayingDeadForTheDelay()
+	{
+		CargarNivel();
+		Escena.Jugador.GetComponent<LifeComponent>().m_CurrentLife = 0;
+		Host.Run(Juego._tiempoPlayerLost - 0.5f);
+		Assert.False(Menu._hudMuerte.active);
+
+		Host.Run(1);
+		Assert.True(Menu._hudMuerte.active);
+		Assert.False(Escena.Jugador.GetComponent<CharacterControls>()._active);
+		Assert.False(Menu._menuContextualAvailable);
+	}
+
+	[Fact]
+	public void TheBossDeathBringsTheTravellingAndThenTheWinSavedAsCompleted()
+	{
+		CargarNivel(1);
+		Host.Run(2);
+		GameObject jefe = GameObject.FindGameObjectWithTag("Enemy");
+		Transform camara = GameObject.FindGameObjectWithTag("MainCamera").transform;
+		Vector3 inicio = camara.position;
+		jefe.GetComponent<LifeComponent>().m_CurrentLife = 0;
+		Host.Step();
+
+		Assert.True(jefe.transform.FindChild("Point light").light.enabled);
+		Assert.False(jefe.GetComponent<ScriptBTCucaracho>().enabled);
+		Host.Run(4.5f);
+		Assert.NotEqual(inicio, camara.position);
+		Assert.False(Menu._hudVictoria.active);
+
+		Host.Run(1);
+		Assert.True(Menu._hudVictoria.active);
+		Player guardado = Player.Read(Path.Combine(Host.PersistentDataPath, "save.xml"));
+		Assert.Equal(ESTADO.Completed, guardado._database.Single(l => l.name == "Nivel1").status);
+	}
+
+	[Fact]
+	public void PauseFreezesPestsAndPlayerAndAPressMoreFreesThem()
+	{
+		CargarNivel();
+		Host.Step();
+		Host.PressButton("Pause");
+		Host.Step();
+		GameObject pest = GameObject.FindGameObjectsWithTag("Pest")[0];
+		Assert.All(pest.GetComponents<MonoBehaviour>(), b => Assert.False(b.enabled));
+		Assert.False(Escena.Jugador.GetComponent<CharacterControls>()._active);
+		Assert.True(Menu._hudMenuContextual.active);
+		Vector3 quieto = pest.transform.position;
+		Host.Run(2);
+		Assert.Equal(quieto, pest.transform.position);
+
+		Host.PressButton("Pause");
+		Host.Step();
+		Assert.All(pest.GetComponents<MonoBehaviour>(), b => Assert.True(b.enabled));
+		Assert.True(Escena.Jugador.GetComponent<CharacterControls>()._active);
+	}
+}
