@@ -7,8 +7,6 @@ using UnityEngine;
 /// </summary>
 public static class Escena
 {
-	public static readonly string[] Niveles = { "Inicio", "LaHabitacion", "SeleccionPerfil", "NivelTutorial", "Nivel1" };
-
 	public static GameObject Manager, Jugador, CamaraHud, HudManager, Menu;
 
 	// A fresh engine with every level and prefab registered; saves go to a new folder unless one is given.
@@ -19,7 +17,9 @@ public static class Escena
 		Host.RegisterLevel("Inicio", Inicio);
 		Host.RegisterLevel("LaHabitacion", Habitacion);
 		Host.RegisterLevel("SeleccionPerfil", SeleccionPerfil);
-		Host.RegisterLevel("NivelTutorial", () => Nivel("GestionTutorial"));
+		Host.RegisterLevel("NivelTutorial", Tutorial);
+		Host.RegisterLevel("EscenaCreditos", Creditos);
+		Host.RegisterLevel("LoadingScreen", () => { Camara(); Con<MessageLS>(Texto("Cargando", null).gameObject); });
 		Host.RegisterLevel("Nivel1", () => Nivel("GestionRes_1"));
 		Prefabs();
 	}
@@ -111,9 +111,26 @@ public static class Escena
 		TravellingCamara tc = Con<TravellingCamara>(Objeto("Travelling"));
 		tc._camaraHabitacion = ventana._camara;
 		tc._camaraSeleccionEscena = Objeto("CamaraSeleccionEscena");
-		Con<Window>(tc._camaraSeleccionEscena)._buttons = new GameObject[0];
+		Con<MenuOptionScript>(tc._camaraSeleccionEscena);
+		Ventana(tc._camaraSeleccionEscena, false, 1, "NivelTutorial", "Nivel1");
 		tc._camaraSeleccionEscena.active = false;
 		tc._camaraEnciclopedia = Objeto("CamaraEnciclopedia");
+		GestionEnciclopedia enciclopedia = Con<GestionEnciclopedia>(tc._camaraEnciclopedia);
+		enciclopedia._pestsFileName = "EncPests";
+		enciclopedia._itemsFileName = "EncItems";
+		enciclopedia._fondo = Objeto("Fondo", tc._camaraEnciclopedia);
+		Con<MeshRenderer>(enciclopedia._fondo);
+		enciclopedia._texturas = new Texture2D[] { new Texture2D(), new Texture2D() };
+		enciclopedia._pags = Texto("Paginas", tc._camaraEnciclopedia);
+		enciclopedia._marcos = new GameObject[2];
+		for (int i = 0; i < 2; i++)
+		{
+			Marco marco = Con<Marco>(enciclopedia._marcos[i] = Objeto("Marco" + i, tc._camaraEnciclopedia));
+			marco._nombre = Texto("Nombre", marco.gameObject);
+			marco._descripcion = Texto("Descripcion", marco.gameObject);
+			marco._image = Objeto("Imagen", marco.gameObject);
+			Con<MeshRenderer>(marco._image);
+		}
 		tc._camaraEnciclopedia.active = false;
 		tc._camaraHudInput = Objeto("CamaraHudInput");
 		tc._componentesSeleccionHabitacion = componentes;
@@ -132,17 +149,22 @@ public static class Escena
 		teclado._manager = perfiles;
 		teclado._maxLength = 8;
 		teclado._texto = Texto("Nombre", raiz);
+		Ventana(raiz, true, 3, "A", "B", "C", "N", "del", "end");
+	}
+
+	// A window of buttons, one for each item, in rows of the given width when it is free.
+	public static Window Ventana(GameObject raiz, bool libre, int ancho, params string[] items)
+	{
 		Window ventana = Con<Window>(raiz);
-		ventana._freeWindow = true;
-		ventana._anchoFila = 3;
+		ventana._freeWindow = libre;
+		ventana._anchoFila = ancho;
 		ventana._item = string.Empty;
-		string[] teclas = { "A", "B", "C", "N", "del", "end" };
-		ventana._buttons = new GameObject[teclas.Length];
-		for (int i = 0; i < teclas.Length; i++)
+		ventana._buttons = new GameObject[items.Length];
+		for (int i = 0; i < items.Length; i++)
 		{
-			GameObject tecla = Objeto(teclas[i], raiz);
+			GameObject tecla = Objeto(items[i], raiz);
 			Button boton = Con<Button>(tecla);
-			boton._item = teclas[i];
+			boton._item = items[i];
 			boton._display = string.Empty;
 			boton._hoverPlane = Objeto("Hover", tecla);
 			boton._disabledPlane = Objeto("Disabled", tecla);
@@ -150,6 +172,46 @@ public static class Escena
 			boton._ventana = ventana;
 			ventana._buttons[i] = tecla;
 		}
+		return ventana;
+	}
+
+	static void Creditos()
+	{
+		Camara();
+		Creditos creditos = Con<Creditos>(Objeto("Creditos"));
+		creditos._waypoints = new[] { Objeto("Izquierda", null, "Untagged", new Vector3(-10, 0, 0)), Objeto("Derecha", null, "Untagged", new Vector3(10, 0, 0)) };
+		Vector3 fuera = new Vector3(100, 0, 0);
+		creditos._personajes = new[] { Objeto("Bert", null, "Untagged", fuera), Objeto("Cucaracho", null, "Untagged", fuera), Objeto("Chispas", null, "Untagged", fuera) };
+		creditos._velocidad1 = 4;
+		creditos._velocidad2 = 3;
+		creditos._retraso = 1;
+		creditos._margen = 0.5f;
+	}
+
+	// The tutorial level: its controller, a message trigger, the horn's trigger and a dark room
+	// that a flare lights.
+	static void Tutorial()
+	{
+		Nivel("GestionTutorial");
+		Con<ControlTutorial>(Objeto("ControlTutorial"));
+		GameObject mensaje = Caja("TriggerMensaje", null, new Vector3(0, 1, 10), new Vector3(2, 2, 2));
+		mensaje.collider.isTrigger = true;
+		TriggerMensaje tm = Con<TriggerMensaje>(mensaje);
+		tm._mensaje = "cuc_hurry";
+		tm._oneShot = true;
+		GameObject bocina = Caja("TriggerBocina", null, new Vector3(10, 1, 0), new Vector3(2, 2, 2));
+		bocina.collider.isTrigger = true;
+		TriggerTutorial horn = Con<TriggerTutorial>(bocina);
+		horn._action = "tut_horn";
+		horn._active = true;
+		horn._wallDestroyable = Caja("MuroBocina", null, new Vector3(12, 1, 0), new Vector3(1, 2, 4));
+		GameObject oscuro = Caja("TriggerOscuro", null, new Vector3(-10, 1, 0), new Vector3(2, 2, 2));
+		oscuro.collider.isTrigger = true;
+		TriggerTutorial habit = Con<TriggerTutorial>(oscuro);
+		habit._action = "tut_habit";
+		habit._active = true;
+		habit._luzEncender = Con<Light>(Objeto("Luz", oscuro));
+		habit._luzEncender.enabled = false;
 	}
 
 	static void Inicio()
@@ -211,6 +273,8 @@ public static class Escena
 		LifeComponent vida = Con<LifeComponent>(bert);
 		vida.m_InitialLife = 100;
 		vida.tiempoInvencible = 1;
+		vida._damageCount = Contador(bert, "- ");
+		vida._lifeCount = Contador(bert, "+ ");
 		Con<WeaponManager>(bert);
 		Con<Linterna>(bert)._linterna = linterna;
 		Con<Pisadas>(bert);
@@ -239,7 +303,41 @@ public static class Escena
 		mensajes._message = Texto("Texto", hc._messageArea);
 		mensajes._timeShown = 3;
 		mensajes._tiempoFade = 1;
+		Barra(hc._enemyHud, 2);
+		Barra(hud, 1);
+		for (int i = 1; i <= 3; i++)
+		{
+			GameObject cooldown = Objeto("Cooldown" + i, hud);
+			Con<BarraCooldown>(cooldown)._barraV = Objeto("Barra", cooldown);
+			Con<ControlBarraCooldown>(cooldown).slot = i;
+		}
+		Con<ControlSelector>(Objeto("ControlSelector", hud));
+		Objeto("PadText", hud);
+		Objeto("KeyText", hud);
+		Con<PadTextControler>(hud);
+		CambioColorLetra parpadeo = Con<CambioColorLetra>(hc._labelContador.gameObject);
+		parpadeo._colorLetra = Color.red;
+		parpadeo._tiempoParpadeo = 10;
+		parpadeo._duracionTick = 0.5f;
 		return hud;
+	}
+
+	static void Barra(GameObject padre, int clase)
+	{
+		GameObject barra = Objeto("BarraVida" + clase, padre);
+		BarraVida bv = Con<BarraVida>(barra);
+		bv._barraV = Objeto("Barra", barra);
+		bv.inicioPor = 1;
+		Con<ControlBarraVida>(barra).clase = clase;
+	}
+
+	static VisualCountDamage Contador(GameObject padre, string signo)
+	{
+		GameObject go = Objeto("Contador" + signo.Trim(), padre);
+		VisualCountDamage contador = Con<VisualCountDamage>(go);
+		contador._texto = Texto("Texto", go).gameObject;
+		contador.signo = signo;
+		return contador;
 	}
 
 	static GameObject HudMenus()
@@ -263,6 +361,11 @@ public static class Escena
 		slots._slot1 = Iconos("Slot1", manager);
 		slots._slot2 = Iconos("Slot2", manager);
 		slots._slot3 = Iconos("Slot3", manager);
+		Selector selector = Con<Selector>(manager);
+		selector.selector = Objeto("Selector", manager);
+		selector.listUtensilios = new GameObject[4];
+		for (int i = 0; i < 4; i++)
+			selector.listUtensilios[i] = Objeto("Utensilio" + (i + 1), manager, "Untagged", new Vector3(i * 2, 0, 5));
 		return manager;
 	}
 
@@ -324,6 +427,14 @@ public static class Escena
 	{
 		GameObject go = Objeto(nombre);
 		Con<AudioSource>(go);
+		return go;
+	}
+
+	static GameObject Proyectil(string nombre, string tag)
+	{
+		GameObject go = Objeto(nombre, null, tag);
+		Con<SphereCollider>(go).radius = 0.2f;
+		Con<Rigidbody>(go);
 		return go;
 	}
 
@@ -415,6 +526,42 @@ public static class Escena
 			return go;
 		});
 		Host.RegisterPrefab("Prefabs/Cucaracho", Cucaracho);
+		Host.RegisterPrefab("Prefabs/Bengala", () => Proyectil("Bengala", "Utensilio"));
+		Host.RegisterPrefab("Prefabs/Cebo", () =>
+		{
+			GameObject go = Proyectil("Cebo", "Utensilio");
+			Con<ControlCebo>(go);
+			return go;
+		});
+		Host.RegisterPrefab("Prefabs/Mina", () =>
+		{
+			GameObject go = Caja("Mina", null, Vector3.zero, new Vector3(1, 0.2f, 1));
+			go.collider.isTrigger = true;
+			ComponenteMina mina = Con<ComponenteMina>(go);
+			mina._radius = 5;
+			mina._explosion = (GameObject)Resources.Load("Prefabs/Explosion");
+			return go;
+		});
+		Host.RegisterPrefab("Prefabs/Detonador", () => Caja("Detonador", null, Vector3.zero, new Vector3(0.5f, 0.5f, 0.5f)));
+		Host.RegisterPrefab("Prefabs/Detonator-Wave", () =>
+		{
+			GameObject go = Efecto("Detonator-Wave");
+			Con<Detonator>(go);
+			return go;
+		});
+		Host.RegisterPrefab("Prefabs/Detonator-SoundWave", () =>
+		{
+			GameObject go = Objeto("Detonator-SoundWave");
+			Con<Detonator>(go);
+			return go;
+		});
+		Host.RegisterPrefab("Prefabs/Insecticida", () =>
+		{
+			GameObject go = Caja("Insecticida", null, Vector3.zero, new Vector3(4, 2, 4));
+			go.collider.isTrigger = true;
+			Con<EfectoInsecticida>(go);
+			return go;
+		});
 	}
 
 	static GameObject Cucaracho()

@@ -82,13 +82,16 @@ public class GestionEnciclopedia : MonoBehaviour {
         switch(accion)
         {
             case "next":
-                // Unlike the axis input in Update, these actions do not clamp pagina, and
+                // Unlike the axis input in Update, "next" does not stop at the last page, and
                 // MostrarInformacion hides frames whose index is out of range.
                 pagina += 2;
                 MostrarInformacion();
                 break;
             case "prev":
+                // As with the axis input, the first page is as far back as it goes.
                 pagina -= 2;
+                if (pagina < 0)
+                    pagina = 0;
                 MostrarInformacion();
                 break;
             case "enc_pests":

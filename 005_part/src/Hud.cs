@@ -36,6 +36,7 @@ public class Hud : MonoBehaviour {
 
 	public void Resume()
 	{
+		_escape = false;
 		_cameraHUD.active = true;
 		// Deactivated recursively so every child of the menu is switched off as well.
 		_cameraMenu.SetActiveRecursively(false);

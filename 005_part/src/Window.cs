@@ -85,9 +85,9 @@ public class Window : MonoBehaviour {
 					do{
 						_selectedButton += (int)axisX*_anchoFila;
 						if(_selectedButton < 0){
-							// Going up past the top wraps from the end: with 6 buttons, width 3,
-							// index 1-3=-2 becomes 5-2=3.
-							_selectedButton = (_buttons.Length - 1) + _selectedButton;
+							// Going up past the top wraps from the end and keeps the column: with
+							// 6 buttons, width 3, index 1-3=-2 becomes 6-2=4.
+							_selectedButton = _buttons.Length + _selectedButton;
 						}else if(_selectedButton > _buttons.Length-1){
 							// Going down past the bottom keeps the column: with width 3, index 7
 							// becomes 7%3=1.

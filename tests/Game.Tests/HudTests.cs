@@ -1,0 +1,114 @@
+using UnityEngine;
+using Xunit;
+
+// Job 4: the HUD and its menus in a level.
+public class HudTests
+{
+	static HudComponent HudNivel { get { return Escena.CamaraHud.GetComponent<HudComponent>(); } }
+	static MenuOptionScript Menu { get { return Escena.Menu.GetComponent<MenuOptionScript>(); } }
+
+	static void CargarNivel()
+	{
+		Escena.Empezar("Ana");
+		GameManagerSingleton.Instance.tiempoSpawnCucaracho = 5;
+		Application.LoadLevel("Nivel1");
+		Host.Step(3);
+	}
+
+	static float Escala(string barra)
+	{
+		return Escena.CamaraHud.transform.Find(barra + "/Barra").localScale.y;
+	}
+
+	[Fact]
+	public void TheHudShowsTheCountdownThenTheBossBarAndMessagesThatFade()
+	{
+		CargarNivel();
+		HUDMessageManager mensajes = HudNivel._messageArea.GetComponent<HUDMessageManager>();
+		Assert.True(HudNivel._hudContador.active);
+		Assert.False(HudNivel._enemyHud.active);
+		Assert.True(HudNivel._hudTeclado.active);
+		Assert.False(HudNivel._hudMando.active);
+
+		Host.Run(5);
+		Assert.True(HudNivel._enemyHud.active);
+		Assert.True(HudNivel._messageArea.active);
+		Assert.Equal("The big cockroach is here!", mensajes._message.text);
+		Assert.Equal("Icons/info", "Icons/" + mensajes._icon.renderer.material.mainTexture.name);
+		GameObject jefe = GameObject.FindGameObjectWithTag("Enemy");
+		jefe.GetComponent<LifeComponent>().receiveDamage(50);
+		Host.Run(1);
+		float barra = Escala("EnemyHud/BarraVida2");
+		Assert.True(barra < 1 && barra > 0.5f);
+
+		Host.Run(2.5f);
+		Assert.True(mensajes._message.renderer.material.color.a < 1);
+		Host.Run(1);
+		Assert.False(HudNivel._messageArea.active);
+		Assert.Empty(Host.Errors);
+	}
+
+	[Fact]
+	public void DamageAndHealNumbersShowThenHide()
+	{
+		CargarNivel();
+		LifeComponent vida = Escena.Jugador.GetComponent<LifeComponent>();
+		vida.receiveDamage(30);
+		TextMesh danio = vida._damageCount._texto.GetComponent<TextMesh>();
+		Assert.Equal("-  30", danio.text);
+		Assert.True(danio.renderer.enabled);
+		vida.Heal(10);
+		Assert.Equal("+  10", vida._lifeCount._texto.GetComponent<TextMesh>().text);
+		Host.Run(2.5f);
+		Assert.False(danio.renderer.enabled);
+		Assert.True(Escala("BarraVida1") < 1);
+	}
+
+	[Fact]
+	public void PauseAndTheMenusItemsReturnRetryAndGoToTheRoom()
+	{
+		CargarNivel();
+		Host.PressButton("Pause");
+		Host.Step(2);
+		Assert.True(Escena.Menu.active);
+		Assert.False(Escena.CamaraHud.active);
+
+		Menu.PerformAction("mc_return");
+		Host.Step();
+		Assert.True(Escena.CamaraHud.active);
+		Assert.False(Escena.Menu.active);
+		Host.PressButton("Pause");
+		Host.Step();
+		Assert.True(Escena.Menu.active);
+
+		Escena.Jugador.GetComponent<WeaponManager>().PutWeapon("mina", 0);
+		Menu.PerformAction("mc_retry");
+		Host.Step(2);
+		Assert.Equal("Nivel1", Application.loadedLevelName);
+		Assert.Equal(0, Escena.Jugador.GetComponent<WeaponManager>().DevolverNumArmas());
+		Assert.True(Escena.Jugador.GetComponent<Linterna>()._linterna.light.enabled);
+
+		Menu.PerformAction("mc_main");
+		Host.Step();
+		Assert.Equal("LaHabitacion", Application.loadedLevelName);
+		Menu.PerformAction("mc_exit");
+		Assert.True(Host.QuitRequested);
+	}
+
+	[Fact]
+	public void TheSelectorAndTheSlotIconsFollowTheWeapons()
+	{
+		CargarNivel();
+		WeaponManager armas = Escena.Jugador.GetComponent<WeaponManager>();
+		SlotLleno slots = Escena.HudManager.GetComponent<SlotLleno>();
+		armas.PutWeapon("cebo", 0);
+		Assert.True(slots._slot3[7].active);
+
+		Host.PressButton("W2");
+		Host.Step(3);
+		Assert.Equal(2, armas.GetSelectedWeaponIndex());
+		Assert.True(slots._slot3[8].active);
+		Selector selector = Escena.HudManager.GetComponent<Selector>();
+		Assert.Equal(selector.listUtensilios[1].transform.position.x, selector.selector.transform.position.x);
+	}
+}
