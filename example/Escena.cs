@@ -65,6 +65,13 @@ public static class Escena
 		return Con<TextMesh>(go);
 	}
 
+	// The clips that the art would import as loops.
+	static void Bucles(Animation animacion, params string[] clips)
+	{
+		foreach (string clip in clips)
+			animacion[clip].wrapMode = WrapMode.Loop;
+	}
+
 	static GameObject Camara()
 	{
 		GameObject camara = Objeto("Main Camera", null, "MainCamera", new Vector3(0, 30, 0));
@@ -257,7 +264,7 @@ public static class Escena
 		Con<AudioSource>(bert);
 		Con<SoundManager>(bert);
 		GameObject modelo = Objeto("Bert", Objeto("BertModelo", bert));
-		Con<Animation>(modelo);
+		Bucles(Con<Animation>(modelo), "walks3", "idle2", "walki");
 		Con<SkinnedMeshRenderer>(Objeto("Bip001 Pelvis", Objeto("Bip001", modelo)));
 		Con<ParticleEmitter>(Objeto("DestelloRastro", bert)).emit = false;
 		Con<Light>(Objeto("BlueLight", bert));
@@ -273,6 +280,8 @@ public static class Escena
 		LifeComponent vida = Con<LifeComponent>(bert);
 		vida.m_InitialLife = 100;
 		vida.tiempoInvencible = 1;
+		vida._efectoSangre = (GameObject)Resources.Load("Prefabs/Sangre");
+		vida._bAnim = bert.GetComponent<BertAnim>();
 		vida._damageCount = Contador(bert, "- ");
 		vida._lifeCount = Contador(bert, "+ ");
 		Con<WeaponManager>(bert);
@@ -453,7 +462,12 @@ public static class Escena
 
 	static void Prefabs()
 	{
-		Host.RegisterPrefab("Prefabs/Sangre", () => Efecto("Sangre"));
+		Host.RegisterPrefab("Prefabs/Sangre", () =>
+		{
+			GameObject go = Efecto("Sangre");
+			Con<EfectoBlood>(go);
+			return go;
+		});
 		Host.RegisterPrefab("Prefabs/Explosion", () => Efecto("Explosion"));
 		Host.RegisterPrefab("Prefabs/Roto", () => Efecto("Roto"));
 		Host.RegisterPrefab("Prefabs/PlanoS", () =>
@@ -576,6 +590,7 @@ public static class Escena
 		GameObject malla = Objeto("cucarachooorrrl", modelo);
 		Animation animacion = Con<Animation>(malla);
 		animacion.clip = animacion.GetClip("idle");
+		Bucles(animacion, "idle", "walkalt", "hwalk");
 		Con<MeshRenderer>(Objeto("cucarachoMesh", malla));
 		GameObject rig = Objeto("CucarachoRig", malla);
 		Objeto("Vertebra3", rig);

@@ -62,10 +62,15 @@ public class GestionItemsNivel : MonoBehaviour {
         int i = 0;
         int qty = _objetosProbabilidad[i];
 
+        while (random >= qty)
+        {
+                i++;
+                qty += _objetosProbabilidad[i];
+        }
 
         // With more than one item, the loop redraws when the same item would come up three times
-        // in a row. The first test also redraws whenever the value is past item 0's weight.
-        while ((_objetosNivel.Length > 1 && i == _penultimoItem && i == _ultimoItem)||random >= qty)
+        // in a row.
+        while (_objetosNivel.Length > 1 && i == _penultimoItem && i == _ultimoItem)
         {
             random = Random.Range(0, sumaProbabilidad);
 

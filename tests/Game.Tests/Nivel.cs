@@ -1,0 +1,19 @@
+using UnityEngine;
+
+// A loaded Nivel1 with a profile, its countdown set, ready for the player's jobs.
+public static class Nivel
+{
+	public static void Cargar(float cuentaAtras = 90)
+	{
+		Escena.Empezar("Ana");
+		GameManagerSingleton.Instance.tiempoSpawnCucaracho = cuentaAtras;
+		Application.LoadLevel("Nivel1");
+		Host.Step(3);
+	}
+
+	public static T Crear<T>(string prefab, Vector3 donde) where T : Component
+	{
+		GameObject go = (GameObject)Object.Instantiate(Resources.Load("Prefabs/" + prefab), donde, Quaternion.identity);
+		return go.GetComponent<T>();
+	}
+}
