@@ -50,7 +50,7 @@ public static class Escena
 
 	public static T Con<T>(GameObject go) where T : Component { return go.AddComponent<T>(); }
 
-	static GameObject Caja(string nombre, GameObject padre, Vector3 pos, Vector3 escala, string tag = "Untagged")
+	public static GameObject Caja(string nombre, GameObject padre, Vector3 pos, Vector3 escala, string tag = "Untagged")
 	{
 		GameObject go = Objeto(nombre, padre, tag, pos);
 		go.transform.localScale = escala;
@@ -366,6 +366,7 @@ public static class Escena
 		hud._cameraHUD = CamaraHud;
 		hud._cameraMenu = Menu;
 		Con<ControlSlotLleno>(manager);
+		Con<MemoryManager>(manager);
 		SlotLleno slots = Con<SlotLleno>(manager);
 		slots._slot1 = Iconos("Slot1", manager);
 		slots._slot2 = Iconos("Slot2", manager);
@@ -408,7 +409,7 @@ public static class Escena
 		Camara();
 	}
 
-	static GameObject Interruptor(Vector3 pos)
+	public static GameObject Interruptor(Vector3 pos)
 	{
 		GameObject go = Caja("Interruptor", null, pos, new Vector3(2, 2, 2));
 		go.collider.isTrigger = true;
@@ -603,7 +604,6 @@ public static class Escena
 		vida.tiempoInvencible = 1;
 		Con<VistaEnemigo>(go);
 		vida._cAnim = Con<CucarachoAnim>(go);
-		Con<MemoryManager>(go);
 		Con<EfectoInvencible>(go);
 		Pisadas pisadas = Con<Pisadas>(go);
 		pisadas.esEnemigo = true;

@@ -16,9 +16,8 @@ public class Flecha : MonoBehaviour
 	{
 		if(target.tag == "Enemy" || target.tag == "Player" || target.tag == "Pest")
 		{
-			// Uses "ReceiveDamage" with no DontRequireReceiver, so it must match the receiver's
-			// name exactly.
-			target.gameObject.SendMessage("ReceiveDamage", _damage);
+			// Sent with no DontRequireReceiver, so it must match the receiver's name exactly.
+			target.gameObject.SendMessage("receiveDamage", _damage);
 		}
 		
 		Destroy(transform.parent.gameObject);

@@ -53,9 +53,9 @@ public class Sierras : MonoBehaviour {
 			// Comprueba si ha llegado a la posición del WayPoint
 			Vector3 dir= WayPoints[currentPoint].transform.position - PSierra.transform.position;
 			dir.Normalize();
-			// Translate uses local space, so a rotated PSierra would stray. A large speed can
+			// Moved in world space, as the saw keeps spinning in GirarSierra. A large speed can
 			// overshoot the 0.1 stop radius.
-			PSierra.transform.Translate(dir * velocidad * Time.deltaTime);
+			PSierra.transform.Translate(dir * velocidad * Time.deltaTime, Space.World);
 		}
     }
 
