@@ -25,29 +25,29 @@ public partial class BTBTCucarachoC0T0 : Tree
             // every node.
             case 1:
             {
-                // Init handlers run only when init is true. A Success here finishes the node at
+                // Init handlers run only when init is true. A Failure here fails the node at
                 // once, and no tick handler or agent call follows. Any other result is dropped,
                 // and the tick handlers below still run in the same call.
                 if(init) 
                 {
                     // The AIF form takes priority. While AIFVeoCebo is assigned, AIFSVeoCebo is
-                    // never called, even when AIFVeoCebo returns something other than Success.
+                    // never called, even when AIFVeoCebo returns Failure.
                     if(AIFVeoCebo != null) 
                     {
-                        if (AIFVeoCebo( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFVeoCebo( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             // Every return resets activeID to -1, here and in each branch below,
                             // so the id does not outlast the call that set it.
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSVeoCebo != null) 
                     {
-                        if (AIFSVeoCebo( sender) == BehaveResult.Success)
+                        if (AIFSVeoCebo( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -76,7 +76,7 @@ public partial class BTBTCucarachoC0T0 : Tree
                 }
             }
             // This line is reached only when all three tick handlers for the node are unset. For
-            // example, if init is true, AIFVeoCebo returns Failure and no VeoCebo tick handler is
+            // example, if init is true, AIFVeoCebo returns Success and no VeoCebo tick handler is
             // set, the result comes from agent.Tick(sender, true).
             break;
             // Node 2 uses the DestinoCebo handlers. When none of its five delegates is assigned,
@@ -87,18 +87,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFDestinoCebo != null) 
                     {
-                        if (AIFDestinoCebo( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFDestinoCebo( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSDestinoCebo != null) 
                     {
-                        if (AIFSDestinoCebo( sender) == BehaveResult.Success)
+                        if (AIFSDestinoCebo( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -123,25 +123,25 @@ public partial class BTBTCucarachoC0T0 : Tree
             }
             break;
             // Node 3 uses the Ir handlers. With both AIFIr and ATFIr assigned, an init pass calls
-            // two handlers in one tick: AIFIr first, then ATFIr if AIFIr did not return Success.
+            // two handlers in one tick: AIFIr first, then ATFIr if AIFIr did not return Failure.
             case 3:
             {
                 if(init) 
                 {
                     if(AIFIr != null) 
                     {
-                        if (AIFIr( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFIr( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSIr != null) 
                     {
-                        if (AIFSIr( sender) == BehaveResult.Success)
+                        if (AIFSIr( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -173,18 +173,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFComerCebo != null) 
                     {
-                        if (AIFComerCebo( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFComerCebo( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSComerCebo != null) 
                     {
-                        if (AIFSComerCebo( sender) == BehaveResult.Success)
+                        if (AIFSComerCebo( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -216,18 +216,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFVeoPlayer != null) 
                     {
-                        if (AIFVeoPlayer( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFVeoPlayer( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSVeoPlayer != null) 
                     {
-                        if (AIFSVeoPlayer( sender) == BehaveResult.Success)
+                        if (AIFSVeoPlayer( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -259,18 +259,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFDestinoPlayer != null) 
                     {
-                        if (AIFDestinoPlayer( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFDestinoPlayer( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSDestinoPlayer != null) 
                     {
-                        if (AIFSDestinoPlayer( sender) == BehaveResult.Success)
+                        if (AIFSDestinoPlayer( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -302,18 +302,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFApproach != null) 
                     {
-                        if (AIFApproach( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFApproach( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSApproach != null) 
                     {
-                        if (AIFSApproach( sender) == BehaveResult.Success)
+                        if (AIFSApproach( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -345,18 +345,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFWait != null) 
                     {
-                        if (AIFWait( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFWait( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSWait != null) 
                     {
-                        if (AIFSWait( sender) == BehaveResult.Success)
+                        if (AIFSWait( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -387,18 +387,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFVistoNada != null) 
                     {
-                        if (AIFVistoNada( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFVistoNada( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSVistoNada != null) 
                     {
-                        if (AIFSVistoNada( sender) == BehaveResult.Success)
+                        if (AIFSVistoNada( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -430,18 +430,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFActualizarVista != null) 
                     {
-                        if (AIFActualizarVista( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFActualizarVista( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSActualizarVista != null) 
                     {
-                        if (AIFSActualizarVista( sender) == BehaveResult.Success)
+                        if (AIFSActualizarVista( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -472,18 +472,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFRedVel != null) 
                     {
-                        if (AIFRedVel( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFRedVel( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSRedVel != null) 
                     {
-                        if (AIFSRedVel( sender) == BehaveResult.Success)
+                        if (AIFSRedVel( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -514,18 +514,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFAcelerar != null) 
                     {
-                        if (AIFAcelerar( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFAcelerar( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSAcelerar != null) 
                     {
-                        if (AIFSAcelerar( sender) == BehaveResult.Success)
+                        if (AIFSAcelerar( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -556,18 +556,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFDestinoRandom != null) 
                     {
-                        if (AIFDestinoRandom( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFDestinoRandom( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSDestinoRandom != null) 
                     {
-                        if (AIFSDestinoRandom( sender) == BehaveResult.Success)
+                        if (AIFSDestinoRandom( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -598,18 +598,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFParado != null) 
                     {
-                        if (AIFParado( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFParado( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSParado != null) 
                     {
-                        if (AIFSParado( sender) == BehaveResult.Success)
+                        if (AIFSParado( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -640,18 +640,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFModoHuida != null) 
                     {
-                        if (AIFModoHuida( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFModoHuida( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSModoHuida != null) 
                     {
-                        if (AIFSModoHuida( sender) == BehaveResult.Success)
+                        if (AIFSModoHuida( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -682,18 +682,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFHuir != null) 
                     {
-                        if (AIFHuir( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFHuir( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSHuir != null) 
                     {
-                        if (AIFSHuir( sender) == BehaveResult.Success)
+                        if (AIFSHuir( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -725,18 +725,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFPuedopisar != null) 
                     {
-                        if (AIFPuedopisar( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFPuedopisar( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSPuedopisar != null) 
                     {
-                        if (AIFSPuedopisar( sender) == BehaveResult.Success)
+                        if (AIFSPuedopisar( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -767,18 +767,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFPisar != null) 
                     {
-                        if (AIFPisar( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFPisar( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSPisar != null) 
                     {
-                        if (AIFSPisar( sender) == BehaveResult.Success)
+                        if (AIFSPisar( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -809,18 +809,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFMeAcuerdo != null) 
                     {
-                        if (AIFMeAcuerdo( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFMeAcuerdo( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSMeAcuerdo != null) 
                     {
-                        if (AIFSMeAcuerdo( sender) == BehaveResult.Success)
+                        if (AIFSMeAcuerdo( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -851,18 +851,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFNoPaso != null) 
                     {
-                        if (AIFNoPaso( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFNoPaso( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSNoPaso != null) 
                     {
-                        if (AIFSNoPaso( sender) == BehaveResult.Success)
+                        if (AIFSNoPaso( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -894,18 +894,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFGirar != null) 
                     {
-                        if (AIFGirar( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFGirar( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSGirar != null) 
                     {
-                        if (AIFSGirar( sender) == BehaveResult.Success)
+                        if (AIFSGirar( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -936,18 +936,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFVeoTrampa != null) 
                     {
-                        if (AIFVeoTrampa( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFVeoTrampa( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSVeoTrampa != null) 
                     {
-                        if (AIFSVeoTrampa( sender) == BehaveResult.Success)
+                        if (AIFSVeoTrampa( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -978,18 +978,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFDecidirTrampa != null) 
                     {
-                        if (AIFDecidirTrampa( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFDecidirTrampa( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSDecidirTrampa != null) 
                     {
-                        if (AIFSDecidirTrampa( sender) == BehaveResult.Success)
+                        if (AIFSDecidirTrampa( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -1020,18 +1020,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFActualizarRuta != null) 
                     {
-                        if (AIFActualizarRuta( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFActualizarRuta( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSActualizarRuta != null) 
                     {
-                        if (AIFSActualizarRuta( sender) == BehaveResult.Success)
+                        if (AIFSActualizarRuta( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -1062,18 +1062,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFIsSound != null) 
                     {
-                        if (AIFIsSound( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFIsSound( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSIsSound != null) 
                     {
-                        if (AIFSIsSound( sender) == BehaveResult.Success)
+                        if (AIFSIsSound( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -1104,18 +1104,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFDecidirSonido != null) 
                     {
-                        if (AIFDecidirSonido( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFDecidirSonido( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSDecidirSonido != null) 
                     {
-                        if (AIFSDecidirSonido( sender) == BehaveResult.Success)
+                        if (AIFSDecidirSonido( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -1146,18 +1146,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFEnDistancia != null) 
                     {
-                        if (AIFEnDistancia( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFEnDistancia( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSEnDistancia != null) 
                     {
-                        if (AIFSEnDistancia( sender) == BehaveResult.Success)
+                        if (AIFSEnDistancia( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -1188,18 +1188,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFAtacar != null) 
                     {
-                        if (AIFAtacar( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFAtacar( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSAtacar != null) 
                     {
-                        if (AIFSAtacar( sender) == BehaveResult.Success)
+                        if (AIFSAtacar( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -1230,18 +1230,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFEsperar != null) 
                     {
-                        if (AIFEsperar( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFEsperar( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSEsperar != null) 
                     {
-                        if (AIFSEsperar( sender) == BehaveResult.Success)
+                        if (AIFSEsperar( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -1273,18 +1273,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFTrue != null) 
                     {
-                        if (AIFTrue( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFTrue( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSTrue != null) 
                     {
-                        if (AIFSTrue( sender) == BehaveResult.Success)
+                        if (AIFSTrue( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -1315,18 +1315,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFDano != null) 
                     {
-                        if (AIFDano( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFDano( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSDano != null) 
                     {
-                        if (AIFSDano( sender) == BehaveResult.Success)
+                        if (AIFSDano( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -1357,18 +1357,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFStuneado != null) 
                     {
-                        if (AIFStuneado( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFStuneado( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSStuneado != null) 
                     {
-                        if (AIFSStuneado( sender) == BehaveResult.Success)
+                        if (AIFSStuneado( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -1399,18 +1399,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFParar != null) 
                     {
-                        if (AIFParar( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFParar( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSParar != null) 
                     {
-                        if (AIFSParar( sender) == BehaveResult.Success)
+                        if (AIFSParar( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -1441,18 +1441,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(AIFInvocarDesStun != null) 
                     {
-                        if (AIFInvocarDesStun( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (AIFInvocarDesStun( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(AIFSInvocarDesStun != null) 
                     {
-                        if (AIFSInvocarDesStun( sender) == BehaveResult.Success)
+                        if (AIFSInvocarDesStun( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -1484,18 +1484,18 @@ public partial class BTBTCucarachoC0T0 : Tree
                 {
                     if(DIFRepeat != null) 
                     {
-                        if (DIFRepeat( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Success)
+                        if (DIFRepeat( sender,  stringParameter,  floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if(DIFSRepeat != null) 
                     {
-                        if (DIFSRepeat( sender) == BehaveResult.Success)
+                        if (DIFSRepeat( sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -1524,7 +1524,7 @@ public partial class BTBTCucarachoC0T0 : Tree
         }
         // This is the fallback for id 35, for ids outside the switch, and for nodes with no tick
         // handler. init is passed on unchanged, so the agent still sees an init pass after an init
-        // handler for this node has run without returning Success.
+        // handler for this node has run without returning Failure.
         BehaveResult ba = agent.Tick(sender, init);
         // agent.Tick runs while activeID still equals id. The reset comes after it returns, so the
         // caller always gets activeID back at -1.

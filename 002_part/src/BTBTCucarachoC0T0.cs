@@ -443,12 +443,12 @@ public partial class BTBTCucarachoC0T0 : BT.Tree {
 	bool rst6 = false;
 	bool rst7 = false;
 	/// <summary>
-	/// An index of -1 means no child of this node is active yet. A Running child's index is kept
+	/// The index of the child to tick, starting at the first. A Running child's index is kept
 	/// here so the next tick can resume from it.
 	/// </summary>
-	int idx8 = -1;
+	int idx8 = 0;
 	bool rst8 = false;
-	int idx9 = -1;
+	int idx9 = 0;
 	bool rst9 = false;
 	bool rst10 = false;
 	bool rst11 = false;

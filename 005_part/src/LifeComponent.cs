@@ -170,6 +170,10 @@ public class LifeComponent : MonoBehaviour {
 			// The enemy's AI and movement stop, the camera flies to it, and the win is declared 5
 			// seconds later.
 			transform.FindChild("Point light").GetComponent<Light>().enabled = true;
+			if (_cAnim != null)
+			{
+				_cAnim.Muerte();
+			}
 			GetComponent<ScriptBTCucaracho>().enabled = false;
 			GetComponent<UnityEngine.NavMeshAgent>().Stop();
 			_sCamera.HacerTravelingMuerte(transform.position);
