@@ -14,6 +14,8 @@ public class BossTests
 			Object.Destroy(pest);
 		Host.Run(1.5f);
 		GameObject jefe = GameObject.FindGameObjectWithTag("Enemy");
+		// The game seeds its draws from the clock; a fixed seed makes the boss's choices repeatable.
+		Random.seed = 3;
 		Bert.transform.position = jugador;
 		jefe.transform.position = donde;
 		jefe.transform.LookAt(mirando);

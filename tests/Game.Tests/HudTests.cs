@@ -7,13 +7,6 @@ public class HudTests
 	static HudComponent HudNivel { get { return Escena.CamaraHud.GetComponent<HudComponent>(); } }
 	static MenuOptionScript Menu { get { return Escena.Menu.GetComponent<MenuOptionScript>(); } }
 
-	static void CargarNivel()
-	{
-		Escena.Empezar("Ana");
-		GameManagerSingleton.Instance.tiempoSpawnCucaracho = 5;
-		Application.LoadLevel("Nivel1");
-		Host.Step(3);
-	}
 
 	static float Escala(string barra)
 	{
@@ -23,7 +16,7 @@ public class HudTests
 	[Fact]
 	public void TheHudShowsTheCountdownThenTheBossBarAndMessagesThatFade()
 	{
-		CargarNivel();
+		Nivel.Cargar(5);
 		HUDMessageManager mensajes = HudNivel._messageArea.GetComponent<HUDMessageManager>();
 		Assert.True(HudNivel._hudContador.active);
 		Assert.False(HudNivel._enemyHud.active);
@@ -51,7 +44,7 @@ public class HudTests
 	[Fact]
 	public void DamageAndHealNumbersShowThenHide()
 	{
-		CargarNivel();
+		Nivel.Cargar();
 		LifeComponent vida = Escena.Jugador.GetComponent<LifeComponent>();
 		vida.receiveDamage(30);
 		TextMesh danio = vida._damageCount._texto.GetComponent<TextMesh>();
@@ -67,7 +60,7 @@ public class HudTests
 	[Fact]
 	public void PauseAndTheMenusItemsReturnRetryAndGoToTheRoom()
 	{
-		CargarNivel();
+		Nivel.Cargar();
 		Host.PressButton("Pause");
 		Host.Step(2);
 		Assert.True(Escena.Menu.active);
@@ -98,7 +91,7 @@ public class HudTests
 	[Fact]
 	public void TheSelectorAndTheSlotIconsFollowTheWeapons()
 	{
-		CargarNivel();
+		Nivel.Cargar();
 		WeaponManager armas = Escena.Jugador.GetComponent<WeaponManager>();
 		SlotLleno slots = Escena.HudManager.GetComponent<SlotLleno>();
 		armas.PutWeapon("cebo", 0);

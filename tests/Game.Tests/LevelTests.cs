@@ -10,13 +10,6 @@ public class LevelTests
 	static HudComponent HudNivel { get { return Escena.CamaraHud.GetComponent<HudComponent>(); } }
 	static MenuOptionScript Menu { get { return Escena.Menu.GetComponent<MenuOptionScript>(); } }
 
-	static void CargarNivel(float cuentaAtras = 90)
-	{
-		Escena.Empezar("Ana");
-		Juego.tiempoSpawnCucaracho = cuentaAtras;
-		Application.LoadLevel("Nivel1");
-		Host.Step(3);
-	}
 
 	static string Mensaje()
 	{
@@ -26,7 +19,7 @@ public class LevelTests
 	[Fact]
 	public void TheLevelPlacesThePlayerCountsDownAndBringsTheBoss()
 	{
-		CargarNivel();
+		Nivel.Cargar();
 		Vector3[] waypoints = GameObject.FindGameObjectsWithTag("Waypoint").Select(w => w.transform.position).ToArray();
 		Assert.Contains(Escena.Jugador.transform.position, waypoints);
 		Assert.Equal(100, Escena.Jugador.GetComponent<LifeComponent>().m_CurrentLife);
@@ -50,14 +43,14 @@ public class LevelTests
 	[Fact]
 	public void TheCountdownShowsMinutesAndSeconds()
 	{
-		CargarNivel(125.7f);
+		Nivel.Cargar(125.7f);
 		Assert.Equal("02:05", HudNivel._labelContador.text);
 	}
 
 	[Fact]
 	public void TheLastPestsDeathGivesCratesAMessageAndAShorterCountdownThatStaysShort()
 	{
-		CargarNivel(200);
+		Nivel.Cargar(200);
 		Juego._tscReducidoMargen = 5;
 		Juego._tscReducido = 30;
 		foreach (GameObject pest in GameObject.FindGameObjectsWithTag("Pest"))
@@ -75,7 +68,7 @@ public class LevelTests
 	[Fact]
 	public void ThePlayerLosesOnlyAfterStayingDeadForTheDelay()
 	{
-		CargarNivel();
+		Nivel.Cargar();
 		Escena.Jugador.GetComponent<LifeComponent>().m_CurrentLife = 0;
 		Host.Run(Juego._tiempoPlayerLost - 0.5f);
 		Assert.False(Menu._hudMuerte.active);
@@ -89,7 +82,7 @@ public class LevelTests
 	[Fact]
 	public void TheBossDeathBringsTheTravellingAndThenTheWinSavedAsCompleted()
 	{
-		CargarNivel(1);
+		Nivel.Cargar(1);
 		Host.Run(2);
 		GameObject jefe = GameObject.FindGameObjectWithTag("Enemy");
 		Transform camara = GameObject.FindGameObjectWithTag("MainCamera").transform;
@@ -112,7 +105,7 @@ public class LevelTests
 	[Fact]
 	public void PauseFreezesPestsAndPlayerAndAPressMoreFreesThem()
 	{
-		CargarNivel();
+		Nivel.Cargar();
 		Host.Step();
 		Host.PressButton("Pause");
 		Host.Step();

@@ -8,6 +8,8 @@ public class LifeTests
 	public void AHitStartsAWindowOfInvincibilityThroughWhichTheBossPasses()
 	{
 		Nivel.Cargar(1);
+		foreach (GameObject pest in GameObject.FindGameObjectsWithTag("Pest"))
+			Object.Destroy(pest);
 		Host.Run(1);
 		LifeComponent vida = Escena.Jugador.GetComponent<LifeComponent>();
 		GameObject jefe = GameObject.FindGameObjectWithTag("Enemy");

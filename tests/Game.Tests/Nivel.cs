@@ -6,6 +6,8 @@ public static class Nivel
 	public static void Cargar(float cuentaAtras = 90)
 	{
 		Escena.Empezar("Ana");
+		// The game seeds its draws from the clock; a fixed seed makes the level repeatable.
+		Random.seed = 7;
 		GameManagerSingleton.Instance.tiempoSpawnCucaracho = cuentaAtras;
 		Application.LoadLevel("Nivel1");
 		Host.Step(3);
