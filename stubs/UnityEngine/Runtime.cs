@@ -412,11 +412,19 @@ namespace UnityEngine
 					if (axis == 0) move.x = body.velocity.x * dt; else if (axis == 1) move.y = body.velocity.y * dt; else move.z = body.velocity.z * dt;
 					if (move == Vector3.zero) continue;
 					List<Collider> before = own == null || own.isTrigger || !own.enabled ? null : Solid(own, all);
-					body.transform.position += move;
+					Vector3 start = body.transform.position;
+					body.transform.position = start + move;
 					if (before != null && Solid(own, all).Any(c => !before.Contains(c)))
 					{
-						// Blocked by a solid collider: the move along this axis is undone.
-						body.transform.position -= move;
+						// Blocked by a solid collider: it moves up to the contact along this axis, and no further.
+						float free = 0, blocked = 1;
+						for (int i = 0; i < 10; i++)
+						{
+							float mid = (free + blocked) / 2;
+							body.transform.position = start + move * mid;
+							if (Solid(own, all).Any(c => !before.Contains(c))) blocked = mid; else free = mid;
+						}
+						body.transform.position = start + move * free;
 						Vector3 v = body.velocity;
 						if (axis == 0) v.x = 0; else if (axis == 1) v.y = 0; else v.z = 0;
 						body.velocity = v;

@@ -20,8 +20,7 @@ public class LevelTests
 	public void TheLevelPlacesThePlayerCountsDownAndBringsTheBoss()
 	{
 		Nivel.Cargar();
-		Vector3[] waypoints = GameObject.FindGameObjectsWithTag("Waypoint").Select(w => w.transform.position).ToArray();
-		Assert.Contains(Escena.Jugador.transform.position, waypoints);
+		Assert.Contains(GameObject.FindGameObjectsWithTag("Waypoint"), w => Vector3.Distance(w.transform.position, Escena.Jugador.transform.position) < 0.01f);
 		Assert.Equal(100, Escena.Jugador.GetComponent<LifeComponent>().m_CurrentLife);
 		Assert.Equal(3, Juego._numPests);
 		Assert.Equal(3, GameObject.FindGameObjectsWithTag("Pest").Length);
