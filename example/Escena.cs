@@ -420,7 +420,7 @@ public static class Escena
 		icono.planoE = Objeto("Icono", go);
 		Con<MeshRenderer>(icono.planoE);
 		icono.iniPoint = Objeto("Ini", go);
-		icono.finPoint = Objeto("Fin", go, "Untagged", new Vector3(0, 1, 0));
+		icono.finPoint = Objeto("Fin", go, "Untagged", new Vector3(0, 0, 1));
 		icono.mat = new Material();
 		icono.matMando = new Material();
 		icono.altMat = new Material();

@@ -105,3 +105,42 @@ public class HudTests
 		Assert.Equal(selector.listUtensilios[1].transform.position.x, selector.selector.transform.position.x);
 	}
 }
+
+public class HudPartsTests
+{
+	[Fact]
+	public void PromptsShowWhileThePlayerIsInsideAndTheCountdownBlinksAtTheEnd()
+	{
+		Nivel.Cargar(12);
+		Interruptor interruptor = (Interruptor)Object.FindObjectOfType(typeof(Interruptor));
+		IconoEmergente icono = interruptor.iconoScript;
+		Assert.False(icono.planoE.renderer.enabled);
+		Escena.Jugador.transform.position = interruptor.transform.position;
+		Host.Step(2);
+		Assert.True(icono.planoE.renderer.enabled);
+		Assert.Same(icono.mat, icono.planoE.renderer.material);
+		Vector3 antes = icono.planoE.transform.position;
+		Host.Run(0.5f);
+		Assert.NotEqual(antes, icono.planoE.transform.position);
+		Escena.Jugador.transform.position = new Vector3(25, 1, 25);
+		Host.Step(2);
+		Assert.False(icono.planoE.renderer.enabled);
+
+		TextMesh contador = Escena.CamaraHud.GetComponent<HudComponent>()._labelContador;
+		Color antesColor = contador.renderer.material.color;
+		Host.Run(1);
+		Assert.Equal(antesColor.g, contador.renderer.material.color.g);
+		Host.Run(1.5f);
+		Assert.True(contador.renderer.material.color.g < 1);
+		Assert.Equal(8, Escena.CamaraHud.transform.Find("KeyText").localPosition.z);
+		Assert.Equal(10, Escena.CamaraHud.transform.Find("PadText").localPosition.z);
+
+		GameObject cartel = Escena.Objeto("Cartel");
+		Escena.Con<MeshRenderer>(cartel);
+		TextoInterface texto = Escena.Con<TextoInterface>(cartel);
+		texto.text_EN = new Texture2D();
+		texto.text_ES = new Texture2D();
+		Host.Step();
+		Assert.Same(texto.text_EN, cartel.renderer.material.mainTexture);
+	}
+}
