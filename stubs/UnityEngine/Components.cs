@@ -51,7 +51,6 @@ namespace UnityEngine
 	public class Light : Behaviour
 	{
 		public float range = 10f;
-		public Color color = Color.white;
 	}
 
 	public class Camera : Behaviour
@@ -248,7 +247,7 @@ namespace UnityEngine
 		// destination sets a stopped agent going again, as the scripts expect of Unity 4.
 		bool hasPath, stopped;
 		Vector3 target;
-		public float speed = 3.5f, acceleration = 8f, stoppingDistance;
+		public float speed = 3.5f, acceleration = 8f;
 		public int walkableMask = -1;
 		public bool isOnOffMeshLink { get { return false; } }
 		public OffMeshLinkData currentOffMeshLinkData { get { return new OffMeshLinkData(); } }

@@ -55,17 +55,8 @@ namespace UnityEngine
 			finally { Runtime.buildingPrefab--; }
 		}
 
-		// Objects made here wake together once all of them exist, as a scene's objects do.
-		public static void Build(Action build)
-		{
-			Runtime.loading++;
-			try { build(); }
-			finally { Runtime.EndLoading(); }
-		}
-
 		// Loads a level at once: the first one, as the player opens the game, gets no OnLevelWasLoaded.
 		public static void LoadFirstLevel(string name) { Runtime.LoadLevel(name, false); }
-		public static void LoadLevel(string name) { Runtime.LoadLevel(name, true); }
 
 		public static void Step(int frames = 1)
 		{

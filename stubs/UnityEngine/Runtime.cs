@@ -21,7 +21,7 @@ namespace UnityEngine
 		static int frame;
 
 		class Invocation { public MonoBehaviour owner; public string method; public float time; }
-		class Routine { public MonoBehaviour owner; public IEnumerator body; public Coroutine handle; public int frame; }
+		class Routine { public MonoBehaviour owner; public IEnumerator body; public Coroutine handle; public int frame; public float resumeAt; }
 
 		internal static void Reset()
 		{
@@ -176,11 +176,10 @@ namespace UnityEngine
 			else
 			{
 				WaitForSeconds w = r.body.Current as WaitForSeconds;
-				if (w != null) resumeAt[r] = Time.time + w.seconds;
+				if (w != null) r.resumeAt = Time.time + w.seconds;
 			}
 			return more;
 		}
-		static readonly Dictionary<Routine, float> resumeAt = new Dictionary<Routine, float>();
 
 		static void RunRoutines(bool endOfFrame)
 		{
@@ -192,12 +191,11 @@ namespace UnityEngine
 				bool ready;
 				if (y is WaitForEndOfFrame) ready = endOfFrame;
 				else if (endOfFrame || r.frame == frame) ready = false;
-				else if (y is WaitForSeconds) ready = Time.time >= resumeAt[r];
+				else if (y is WaitForSeconds) ready = Time.time >= r.resumeAt;
 				else if (y is AsyncOperation) ready = ((AsyncOperation)y).isDone;
 				else if (y is Coroutine) ready = ((Coroutine)y).done;
 				else ready = true;
 				if (!ready) continue;
-				resumeAt.Remove(r);
 				if (!Step(r)) routines.Remove(r);
 			}
 		}
