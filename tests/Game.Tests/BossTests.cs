@@ -10,8 +10,7 @@ public class BossTests
 	static GameObject Jefe(Vector3 donde, Vector3 mirando, Vector3 jugador)
 	{
 		Nivel.Cargar(1);
-		foreach (GameObject pest in GameObject.FindGameObjectsWithTag("Pest"))
-			Object.Destroy(pest);
+		Nivel.SinPlagas();
 		Host.Run(1.5f);
 		GameObject jefe = GameObject.FindGameObjectWithTag("Enemy");
 		// The game seeds its draws from the clock; a fixed seed makes the boss's choices repeatable.

@@ -14,11 +14,6 @@ public class ItemTests
 		Host.Step(frames);
 	}
 
-	static int Cuantos(string nombre)
-	{
-		return Object.FindObjectsOfType(typeof(Transform)).Count(t => t.name == nombre + "(Clone)");
-	}
-
 	[Fact]
 	public void ACrateGivesAnItemThatTheSlotKeyPicksAndUses()
 	{
@@ -35,7 +30,7 @@ public class ItemTests
 
 		Pulsar("W2", 3);
 		Assert.Null(Armas.GetSlot(3) == arma && !(arma is ScriptCebo) ? arma : null);
-		Assert.Equal(1, Cuantos("Mina") + Cuantos("Cebo") + Cuantos("Detonador") + Cuantos("Detonator-SoundWave"));
+		Assert.Equal(1, Nivel.Cuantos("Mina") + Nivel.Cuantos("Cebo") + Nivel.Cuantos("Detonador") + Nivel.Cuantos("Detonator-SoundWave"));
 		Assert.Empty(Host.Errors);
 	}
 
@@ -79,7 +74,7 @@ public class ItemTests
 		Assert.Equal(2, Armas.GetCeboRestante(3));
 		Pulsar("Fire1");
 		Pulsar("Fire1");
-		Assert.Equal(3, Cuantos("Cebo"));
+		Assert.Equal(3, Nivel.Cuantos("Cebo"));
 		Assert.Null(Armas.GetSlot(3));
 		Rigidbody cebo = Object.FindObjectsOfType(typeof(ControlCebo)).Cast<ControlCebo>().First().rigidbody;
 		Assert.True(new Vector3(cebo.velocity.x, 0, cebo.velocity.z).magnitude > 5);
@@ -101,11 +96,11 @@ public class ItemTests
 		Armas.PutWeapon("detonador", 0);
 		Pulsar("W2", 2);
 		Assert.IsType<ScriptDetonador2>(Armas.GetSlot(3));
-		Assert.Equal(1, Cuantos("Detonador"));
+		Assert.Equal(1, Nivel.Cuantos("Detonador"));
 		Pulsar("Fire1", 2);
 
-		Assert.Equal(0, Cuantos("Detonador"));
-		Assert.Equal(1, Cuantos("Detonator-Wave"));
+		Assert.Equal(0, Nivel.Cuantos("Detonador"));
+		Assert.Equal(1, Nivel.Cuantos("Detonator-Wave"));
 		Assert.Equal(vida - 5, pest.GetComponent<LifeComponent>().m_CurrentLife);
 		Assert.True(jefe.GetComponent<ScriptBTCucaracho>().TickStuneadoAction(null) == Behave.Runtime.BehaveResult.Success);
 	}
@@ -120,12 +115,12 @@ public class ItemTests
 		Assert.Equal(17, Vector3.Dot(bengala.velocity, Bert.transform.forward), 1);
 		Host.Step();
 		Pulsar("Fire1");
-		Assert.Equal(1, Cuantos("Bengala"));
+		Assert.Equal(1, Nivel.Cuantos("Bengala"));
 		Host.Run(12);
 		Pulsar("Fire1");
-		Assert.Equal(2, Cuantos("Bengala"));
+		Assert.Equal(2, Nivel.Cuantos("Bengala"));
 		Host.Run(14);
-		Assert.Equal(1, Cuantos("Bengala"));
+		Assert.Equal(1, Nivel.Cuantos("Bengala"));
 	}
 
 	[Fact]

@@ -8,8 +8,7 @@ public class LifeTests
 	public void AHitStartsAWindowOfInvincibilityThroughWhichTheBossPasses()
 	{
 		Nivel.Cargar(1);
-		foreach (GameObject pest in GameObject.FindGameObjectsWithTag("Pest"))
-			Object.Destroy(pest);
+		Nivel.SinPlagas();
 		Host.Run(1);
 		LifeComponent vida = Escena.Jugador.GetComponent<LifeComponent>();
 		GameObject jefe = GameObject.FindGameObjectWithTag("Enemy");

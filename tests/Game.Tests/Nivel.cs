@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 
 // A loaded Nivel1 with a profile, its countdown set, ready for the player's jobs.
@@ -17,5 +18,18 @@ public static class Nivel
 	{
 		GameObject go = (GameObject)Object.Instantiate(Resources.Load("Prefabs/" + prefab), donde, Quaternion.identity);
 		return go.GetComponent<T>();
+	}
+
+	// The pests go without being counted as killed, so that only what a test puts there acts.
+	public static void SinPlagas()
+	{
+		foreach (GameObject pest in GameObject.FindGameObjectsWithTag("Pest"))
+			Object.Destroy(pest);
+	}
+
+	// How many copies of the prefab are in the scene.
+	public static int Cuantos(string nombre)
+	{
+		return Object.FindObjectsOfType(typeof(Transform)).Count(t => t.name == nombre + "(Clone)");
 	}
 }

@@ -23,11 +23,6 @@ public class PestTests
 		return plaga;
 	}
 
-	static int Cuantos(string nombre)
-	{
-		return Object.FindObjectsOfType(typeof(Transform)).Count(t => t.name == nombre + "(Clone)");
-	}
-
 	[Fact]
 	public void ChispasDrainsASwitchWithBothBoltsAndBreaksIt()
 	{
@@ -91,7 +86,7 @@ public class PestTests
 		Assert.False(chispas);
 		Assert.Equal(80, Bert.GetComponent<LifeComponent>().m_CurrentLife);
 		Assert.Equal(plagas - 1, GameManagerSingleton.Instance._numPests);
-		Assert.True(Cuantos("Explosion") > 0);
+		Assert.True(Nivel.Cuantos("Explosion") > 0);
 	}
 
 	[Fact]
@@ -107,7 +102,7 @@ public class PestTests
 			if (waypoints.Any(w => Vector3.Distance(w.transform.position, meon.transform.position) < 2)) llegadas++;
 		}
 		Assert.True(llegadas > 0);
-		Assert.True(Cuantos("Gasolina") > 1);
+		Assert.True(Nivel.Cuantos("Gasolina") > 1);
 		Assert.Empty(Host.Errors);
 	}
 
@@ -126,7 +121,7 @@ public class PestTests
 		Assert.Equal(BehaveResult.Success, ia.TickWaitAction(null));
 
 		ia.InitSpitGasolineAction(null);
-		int antes = Cuantos("Gasolina");
+		int antes = Nivel.Cuantos("Gasolina");
 		BehaveResult escupe = BehaveResult.Running;
 		int frames = 0;
 		while (escupe == BehaveResult.Running && frames < 1000)
@@ -136,7 +131,7 @@ public class PestTests
 			escupe = ia.TickSpitGasolineAction(null);
 		}
 		Assert.Equal(BehaveResult.Success, escupe);
-		Assert.Equal(antes + 1, Cuantos("Gasolina"));
+		Assert.Equal(antes + 1, Nivel.Cuantos("Gasolina"));
 		Assert.InRange(frames * Host.step, ia._cadenciaEscupir - 0.1f, ia._cadenciaEscupir + 0.1f);
 	}
 
@@ -187,10 +182,10 @@ public class PestTests
 		ia._tiempoLanzar = 1;
 		Assert.Equal(BehaveResult.Success, ia.TickLanzarAction(null));
 		Assert.Equal(BehaveResult.Success, ia.TickLanzarAction(null));
-		Assert.Equal(1, Cuantos("Moco"));
+		Assert.Equal(1, Nivel.Cuantos("Moco"));
 		Host.Run(1.1f);
-		int antes = Cuantos("Moco");
+		int antes = Nivel.Cuantos("Moco");
 		ia.TickLanzarAction(null);
-		Assert.Equal(antes + 1, Cuantos("Moco"));
+		Assert.Equal(antes + 1, Nivel.Cuantos("Moco"));
 	}
 }

@@ -12,8 +12,7 @@ public class TrapTests
 	static void Cargar()
 	{
 		Nivel.Cargar();
-		foreach (GameObject pest in GameObject.FindGameObjectsWithTag("Pest"))
-			Object.Destroy(pest);
+		Nivel.SinPlagas();
 		Host.Step();
 	}
 
