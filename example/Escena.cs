@@ -282,6 +282,7 @@ public static class Escena
 		vida.tiempoInvencible = 1;
 		vida._efectoSangre = (GameObject)Resources.Load("Prefabs/Sangre");
 		vida._bAnim = bert.GetComponent<BertAnim>();
+		vida._cControls = bert.GetComponent<CharacterControls>();
 		vida._damageCount = Contador(bert, "- ");
 		vida._lifeCount = Contador(bert, "+ ");
 		Con<WeaponManager>(bert);

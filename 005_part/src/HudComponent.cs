@@ -98,6 +98,12 @@ public class HudComponent : MonoBehaviour {
 	}
 
 
+	void OnLevelWasLoaded()
+	{
+		// A level loaded while the HUD is on is held to the same rule.
+		OnEnable();
+	}
+
 	void SwapHuds()
 	{
 		bool mando = GameManagerSingleton.Instance.gameObject.GetComponent<GestorInputs>().GetMando();

@@ -84,6 +84,7 @@ public class HudTests
 		Menu.PerformAction("mc_main");
 		Host.Step();
 		Assert.Equal("LaHabitacion", Application.loadedLevelName);
+		Assert.False(Escena.CamaraHud.active);
 		Menu.PerformAction("mc_exit");
 		Assert.True(Host.QuitRequested);
 	}

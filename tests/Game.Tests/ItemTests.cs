@@ -176,6 +176,13 @@ public class ItemTests
 		Assert.Equal(10, Bert.GetComponent<CharacterControls>().speed);
 		Host.Run(10);
 		Assert.Equal(6, Bert.GetComponent<CharacterControls>().speed);
+
+		// A hit ends the rush at once.
+		Armas.PutWeapon("adrenalina", 1);
+		Pulsar("W3", 2);
+		Assert.Equal(10, Bert.GetComponent<CharacterControls>().speed);
+		Bert.GetComponent<LifeComponent>().receiveDamage(10);
+		Assert.Equal(6, Bert.GetComponent<CharacterControls>().speed);
 	}
 
 	[Fact]
