@@ -404,6 +404,10 @@ namespace UnityEngine
 				if (body.isKinematic) continue;
 				if (body.useGravity) body.velocity += new Vector3(0, -9.81f, 0) * dt;
 				Collider own = body.collider;
+				// A solid collider that has moved into the body pushes it out along the shortest way.
+				if (own != null && !own.isTrigger && own.enabled)
+					foreach (Collider c in Solid(own, all).Where(s => PhysicsShapes.Overlap(own, s, -0.001f)))
+						body.transform.position += PhysicsShapes.PushOut(own, c);
 				for (int axis = 0; axis < 3; axis++)
 				{
 					Vector3 move = Vector3.zero;

@@ -27,18 +27,22 @@ public class BossTests
 	[Fact]
 	public void TheBossSeesThePlayerChasesHimAndHurtsHim()
 	{
-		GameObject jefe = Jefe(new Vector3(-10, 1, 5), new Vector3(-10, 1, -10), new Vector3(-10, 1, -10));
-		NavMeshAgent agente = jefe.GetComponent<NavMeshAgent>();
-		LifeComponent vida = Bert.GetComponent<LifeComponent>();
-		bool persigue = false;
-		for (int i = 0; i < 100 && vida.m_CurrentLife == 100; i++)
+		// From each distance the boss walks into the player's body, which is pushed out in front of it.
+		foreach (float lejos in new[] { 8f, 12f, 16f })
 		{
-			Host.Run(0.1f);
-			persigue |= agente.speed > IA(jefe).moveSpeed1 && Vector3.Distance(agente.destination, Bert.transform.position) < 3;
+			GameObject jefe = Jefe(new Vector3(-10, 1, -10 + lejos), new Vector3(-10, 1, -10), new Vector3(-10, 1, -10));
+			NavMeshAgent agente = jefe.GetComponent<NavMeshAgent>();
+			LifeComponent vida = Bert.GetComponent<LifeComponent>();
+			bool persigue = false;
+			for (int i = 0; i < 100 && vida.m_CurrentLife == 100; i++)
+			{
+				Host.Run(0.1f);
+				persigue |= agente.speed > IA(jefe).moveSpeed1 && Vector3.Distance(agente.destination, Bert.transform.position) < 3;
+			}
+			Assert.True(persigue);
+			Assert.Equal(70, vida.m_CurrentLife);
+			Assert.True(jefe.transform.Find("CucaModel/cucarachooorrrl").animation.IsPlaying("attack1"));
 		}
-		Assert.True(persigue);
-		Assert.Equal(70, vida.m_CurrentLife);
-		Assert.True(jefe.transform.Find("CucaModel/cucarachooorrrl").animation.IsPlaying("attack1"));
 		Assert.Empty(Host.Errors);
 	}
 
