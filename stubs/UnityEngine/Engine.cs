@@ -25,7 +25,6 @@ namespace UnityEngine
 
 	public static class Debug
 	{
-		public static void Log(object message) { }
 		public static void LogWarning(object message) { Console.Error.WriteLine("warning: " + message); }
 		public static void LogError(object message)
 		{
