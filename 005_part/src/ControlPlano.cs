@@ -2,18 +2,15 @@ using UnityEngine;
 
 /// <summary>
 /// Sound icon plane: stays over the world point it stands for, scaled by escala, and removes itself
-/// after duracion seconds. With controlVis it shows only while that point is on screen; with
-/// reducirEnDistancia it shrinks as the player moves away from the point.
+/// after duracion seconds. With controlVis it shows only while that point is on screen.
 /// </summary>
 public class ControlPlano : MonoBehaviour {
 
-	public float distanciaMaxima = 30.0f;
 	GameObject cameraprincipal;
 	Vector3 posReal;
 	float altura;
 	float escala;
 	bool controlVis;
-	bool reducirEnDistancia;
 
 	public void PasarParam(float duracion, float posx, float posy, float posz, bool controlVis, float escala, bool reducirEnDistancia)
 	{
@@ -22,7 +19,6 @@ public class ControlPlano : MonoBehaviour {
 		altura = cameraprincipal.camera.WorldToScreenPoint(transform.position).z;
 		this.escala = escala;
 		this.controlVis = controlVis;
-		this.reducirEnDistancia = reducirEnDistancia;
 		Colocar();
 		Destroy(gameObject, duracion);
 	}
@@ -39,14 +35,7 @@ public class ControlPlano : MonoBehaviour {
 	{
 		Vector3 pantallaPoint = cameraprincipal.camera.WorldToScreenPoint(posReal);
 		transform.position = cameraprincipal.camera.ScreenToWorldPoint(new Vector3(pantallaPoint.x, pantallaPoint.y, altura));
-
-		float factor = 1.0f;
-		if (reducirEnDistancia)
-		{
-			float distancia = Vector3.Distance(GameManagerSingleton.Instance.player.transform.position, posReal);
-			factor = Mathf.Clamp01(1.0f - distancia / distanciaMaxima);
-		}
-		transform.localScale = Vector3.one * escala * factor;
+		transform.localScale = Vector3.one * escala;
 
 		if (controlVis)
 		{
