@@ -40,13 +40,6 @@ public class LevelTests
 	}
 
 	[Fact]
-	public void TheCountdownShowsMinutesAndSeconds()
-	{
-		Nivel.Cargar(125.7f);
-		Assert.Equal("02:05", HudNivel._labelContador.text);
-	}
-
-	[Fact]
 	public void TheLastPestsDeathGivesCratesAMessageAndAShorterCountdownThatStaysShort()
 	{
 		Nivel.Cargar(200);

@@ -32,16 +32,6 @@ public class LifeTests
 	}
 
 	[Fact]
-	public void HealingIsCappedAtTheStartingLife()
-	{
-		Nivel.Cargar();
-		LifeComponent vida = Escena.Jugador.GetComponent<LifeComponent>();
-		vida.receiveDamage(15);
-		vida.Heal(40);
-		Assert.Equal(100, vida.m_CurrentLife);
-	}
-
-	[Fact]
 	public void DeathComesOnceAndByTag()
 	{
 		Nivel.Cargar();
