@@ -16,6 +16,8 @@ public class SoundTests
 	public void TheSoundTableAnswersPlaysWithoutCuttingInAndTheMusicRisesAndFalls()
 	{
 		Escena.Empezar("Ana");
+		// The game seeds its draws from the clock; a fixed seed makes the music's timings repeatable.
+		Random.seed = 7;
 		SoundDB sonidos = Escena.Manager.GetComponent<SoundDB>();
 		Assert.Equal("bocina", sonidos.GetAudio("bocina"));
 		Assert.Equal("Icons/full", sonidos.GetImagen("full"));
