@@ -207,7 +207,7 @@ namespace UnityEngine
 
 		// ---- Instantiate and Destroy ----
 
-		internal static Object Instantiate(Object original, Vector3? position, Quaternion? rotation)
+		internal static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
 		{
 			GameObject source = original as GameObject ?? ((Component)original).gameObject;
 			var map = new Dictionary<object, object>();
@@ -217,8 +217,8 @@ namespace UnityEngine
 			foreach (var pair in map.ToList())
 				if (pair.Key is Component && !(pair.Key is Transform))
 					CopyFields(pair.Key, pair.Value, map);
-			if (position.HasValue) clone.transform.position = position.Value;
-			if (rotation.HasValue) clone.transform.rotation = rotation.Value;
+			clone.transform.position = position;
+			clone.transform.rotation = rotation;
 			EndLoading();
 			return original is GameObject ? clone : (Object)map[original];
 		}
@@ -404,8 +404,10 @@ namespace UnityEngine
 				if (body.isKinematic) continue;
 				if (body.useGravity) body.velocity += new Vector3(0, -9.81f, 0) * dt;
 				Collider own = body.collider;
-				// A solid collider that has moved into the body pushes it out along the shortest way.
-				if (own != null && !own.isTrigger && own.enabled)
+				bool solid = own != null && !own.isTrigger && own.enabled;
+				// A solid collider that has moved into the body pushes it out along the shortest way; each is
+				// checked again, as an earlier push may already have freed the body from it.
+				if (solid)
 					foreach (Collider c in Solid(own, all).Where(s => PhysicsShapes.Overlap(own, s, -0.001f)))
 						body.transform.position += PhysicsShapes.PushOut(own, c);
 				for (int axis = 0; axis < 3; axis++)
@@ -413,7 +415,7 @@ namespace UnityEngine
 					Vector3 move = Vector3.zero;
 					if (axis == 0) move.x = body.velocity.x * dt; else if (axis == 1) move.y = body.velocity.y * dt; else move.z = body.velocity.z * dt;
 					if (move == Vector3.zero) continue;
-					List<Collider> before = own == null || own.isTrigger || !own.enabled ? null : Solid(own, all);
+					List<Collider> before = solid ? Solid(own, all) : null;
 					Vector3 start = body.transform.position;
 					body.transform.position = start + move;
 					if (before != null && Solid(own, all).Any(c => !before.Contains(c)))
