@@ -4,10 +4,6 @@ using Xunit;
 // Job 4: the HUD and its menus in a level.
 public class HudTests
 {
-	static HudComponent HudNivel { get { return Escena.CamaraHud.GetComponent<HudComponent>(); } }
-	static MenuOptionScript Menu { get { return Escena.Menu.GetComponent<MenuOptionScript>(); } }
-
-
 	static float Escala(string barra)
 	{
 		return Escena.CamaraHud.transform.Find(barra + "/Barra").localScale.y;
@@ -17,15 +13,15 @@ public class HudTests
 	public void TheHudShowsTheCountdownThenTheBossBarAndMessagesThatFade()
 	{
 		Nivel.Cargar(5);
-		HUDMessageManager mensajes = HudNivel._messageArea.GetComponent<HUDMessageManager>();
-		Assert.True(HudNivel._hudContador.active);
-		Assert.False(HudNivel._enemyHud.active);
-		Assert.True(HudNivel._hudTeclado.active);
-		Assert.False(HudNivel._hudMando.active);
+		HUDMessageManager mensajes = Nivel.Hud._messageArea.GetComponent<HUDMessageManager>();
+		Assert.True(Nivel.Hud._hudContador.active);
+		Assert.False(Nivel.Hud._enemyHud.active);
+		Assert.True(Nivel.Hud._hudTeclado.active);
+		Assert.False(Nivel.Hud._hudMando.active);
 
 		Host.Run(5);
-		Assert.True(HudNivel._enemyHud.active);
-		Assert.True(HudNivel._messageArea.active);
+		Assert.True(Nivel.Hud._enemyHud.active);
+		Assert.True(Nivel.Hud._messageArea.active);
 		Assert.Equal("The big cockroach is here!", mensajes._message.text);
 		Assert.Equal("Icons/info", "Icons/" + mensajes._icon.renderer.material.mainTexture.name);
 		GameObject jefe = GameObject.FindGameObjectWithTag("Enemy");
@@ -37,7 +33,7 @@ public class HudTests
 		Host.Run(2.5f);
 		Assert.True(mensajes._message.renderer.material.color.a < 1);
 		Host.Run(1);
-		Assert.False(HudNivel._messageArea.active);
+		Assert.False(Nivel.Hud._messageArea.active);
 		Assert.Empty(Host.Errors);
 	}
 
@@ -66,7 +62,7 @@ public class HudTests
 		Assert.True(Escena.Menu.active);
 		Assert.False(Escena.CamaraHud.active);
 
-		Menu.PerformAction("mc_return");
+		Nivel.Menu.PerformAction("mc_return");
 		Host.Step();
 		Assert.True(Escena.CamaraHud.active);
 		Assert.False(Escena.Menu.active);
@@ -75,17 +71,17 @@ public class HudTests
 		Assert.True(Escena.Menu.active);
 
 		Escena.Jugador.GetComponent<WeaponManager>().PutWeapon("mina", 0);
-		Menu.PerformAction("mc_retry");
+		Nivel.Menu.PerformAction("mc_retry");
 		Host.Step(2);
 		Assert.Equal("Nivel1", Application.loadedLevelName);
 		Assert.Equal(0, Escena.Jugador.GetComponent<WeaponManager>().DevolverNumArmas());
 		Assert.True(Escena.Jugador.GetComponent<Linterna>()._linterna.light.enabled);
 
-		Menu.PerformAction("mc_main");
+		Nivel.Menu.PerformAction("mc_main");
 		Host.Step();
 		Assert.Equal("LaHabitacion", Application.loadedLevelName);
 		Assert.False(Escena.CamaraHud.active);
-		Menu.PerformAction("mc_exit");
+		Nivel.Menu.PerformAction("mc_exit");
 		Assert.True(Host.QuitRequested);
 	}
 

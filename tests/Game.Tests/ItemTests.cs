@@ -8,12 +8,6 @@ public class ItemTests
 	static GameObject Bert { get { return Escena.Jugador; } }
 	static WeaponManager Armas { get { return Bert.GetComponent<WeaponManager>(); } }
 
-	static void Pulsar(string boton, int frames = 1)
-	{
-		Host.PressButton(boton);
-		Host.Step(frames);
-	}
-
 	[Fact]
 	public void ACrateGivesAnItemThatTheSlotKeyPicksAndUses()
 	{
@@ -28,7 +22,7 @@ public class ItemTests
 		Assert.Equal(1, Armas.DevolverNumArmas());
 		Assert.NotNull(Object.FindObjectOfType(typeof(ControlPlano)));
 
-		Pulsar("W2", 3);
+		Nivel.Pulsar("W2", 3);
 		Assert.Null(Armas.GetSlot(3) == arma && !(arma is ScriptCebo) ? arma : null);
 		Assert.Equal(1, Nivel.Cuantos("Mina") + Nivel.Cuantos("Cebo") + Nivel.Cuantos("Detonador") + Nivel.Cuantos("Detonator-SoundWave"));
 		Assert.Empty(Host.Errors);
@@ -45,15 +39,15 @@ public class ItemTests
 		Assert.Null(Armas.GetSlot(2));
 		Assert.False(Armas.SlotsLlenos());
 
-		Pulsar("WNext");
+		Nivel.Pulsar("WNext");
 		Assert.Equal(2, Armas.GetSelectedWeaponIndex());
-		Pulsar("WNext");
+		Nivel.Pulsar("WNext");
 		Assert.Equal(3, Armas.GetSelectedWeaponIndex());
-		Pulsar("WNext");
+		Nivel.Pulsar("WNext");
 		Assert.Equal(1, Armas.GetSelectedWeaponIndex());
-		Pulsar("WPrev");
+		Nivel.Pulsar("WPrev");
 		Assert.Equal(3, Armas.GetSelectedWeaponIndex());
-		Pulsar("W4");
+		Nivel.Pulsar("W4");
 		Assert.Equal(3, Armas.GetSelectedWeaponIndex());
 
 		Armas.PutWeapon("adrenalina", 0);
@@ -70,10 +64,10 @@ public class ItemTests
 	{
 		Nivel.Cargar();
 		Armas.PutWeapon("cebo", 0);
-		Pulsar("W2", 2);
+		Nivel.Pulsar("W2", 2);
 		Assert.Equal(2, Armas.GetCeboRestante(3));
-		Pulsar("Fire1");
-		Pulsar("Fire1");
+		Nivel.Pulsar("Fire1");
+		Nivel.Pulsar("Fire1");
 		Assert.Equal(3, Nivel.Cuantos("Cebo"));
 		Assert.Null(Armas.GetSlot(3));
 		Rigidbody cebo = Object.FindObjectsOfType(typeof(ControlCebo)).Cast<ControlCebo>().First().rigidbody;
@@ -94,10 +88,10 @@ public class ItemTests
 		float vida = pest.GetComponent<LifeComponent>().m_CurrentLife;
 
 		Armas.PutWeapon("detonador", 0);
-		Pulsar("W2", 2);
+		Nivel.Pulsar("W2", 2);
 		Assert.IsType<ScriptDetonador2>(Armas.GetSlot(3));
 		Assert.Equal(1, Nivel.Cuantos("Detonador"));
-		Pulsar("Fire1", 2);
+		Nivel.Pulsar("Fire1", 2);
 
 		Assert.Equal(0, Nivel.Cuantos("Detonador"));
 		Assert.Equal(1, Nivel.Cuantos("Detonator-Wave"));
@@ -110,14 +104,14 @@ public class ItemTests
 	{
 		Nivel.Cargar();
 		Bert.transform.rotation = Quaternion.Euler(0, 90, 0);
-		Pulsar("Fire1");
+		Nivel.Pulsar("Fire1");
 		Rigidbody bengala = Object.FindObjectsOfType(typeof(Rigidbody)).Cast<Rigidbody>().Single(r => r.name == "Bengala(Clone)");
 		Assert.Equal(17, Vector3.Dot(bengala.velocity, Bert.transform.forward), 1);
 		Host.Step();
-		Pulsar("Fire1");
+		Nivel.Pulsar("Fire1");
 		Assert.Equal(1, Nivel.Cuantos("Bengala"));
 		Host.Run(12);
-		Pulsar("Fire1");
+		Nivel.Pulsar("Fire1");
 		Assert.Equal(2, Nivel.Cuantos("Bengala"));
 		Host.Run(14);
 		Assert.Equal(1, Nivel.Cuantos("Bengala"));
@@ -128,7 +122,7 @@ public class ItemTests
 	{
 		Nivel.Cargar();
 		Armas.PutWeapon("bocina", 0);
-		Pulsar("W2", 2);
+		Nivel.Pulsar("W2", 2);
 		AtencionSoundManager atencion = Escena.Manager.GetComponent<AtencionSoundManager>();
 		Assert.True(atencion.SonidoEsperando());
 		Assert.Equal(200, atencion.GetRange());
@@ -151,7 +145,7 @@ public class ItemTests
 		meon.transform.position = Bert.transform.position + new Vector3(0, 0, -3);
 
 		Armas.PutWeapon("pistola", 0);
-		Pulsar("W2", 2);
+		Nivel.Pulsar("W2", 2);
 		Assert.True(chispas.GetComponent<ScriptBTChispas>().muerto);
 		Assert.False(moco);
 		Assert.Equal(10, meon.GetComponent<LifeComponent>().m_CurrentLife);
@@ -168,18 +162,18 @@ public class ItemTests
 		Nivel.Cargar();
 		Armas.PutWeapon("insecticida", 0);
 		Armas.PutWeapon("adrenalina", 0);
-		Pulsar("W2", 2);
+		Nivel.Pulsar("W2", 2);
 		Transform nube = Object.FindObjectsOfType(typeof(EfectoInsecticida)).Cast<EfectoInsecticida>().Single().transform;
 		Assert.Equal(Bert.transform.position.y - 0.9f, nube.position.y, 2);
 
-		Pulsar("W3", 2);
+		Nivel.Pulsar("W3", 2);
 		Assert.Equal(10, Bert.GetComponent<CharacterControls>().speed);
 		Host.Run(10);
 		Assert.Equal(6, Bert.GetComponent<CharacterControls>().speed);
 
 		// A hit ends the rush at once.
 		Armas.PutWeapon("adrenalina", 1);
-		Pulsar("W3", 2);
+		Nivel.Pulsar("W3", 2);
 		Assert.Equal(10, Bert.GetComponent<CharacterControls>().speed);
 		Bert.GetComponent<LifeComponent>().receiveDamage(10);
 		Assert.Equal(6, Bert.GetComponent<CharacterControls>().speed);

@@ -7,13 +7,10 @@ using Xunit;
 public class LevelTests
 {
 	static GameManagerSingleton Juego { get { return GameManagerSingleton.Instance; } }
-	static HudComponent HudNivel { get { return Escena.CamaraHud.GetComponent<HudComponent>(); } }
-	static MenuOptionScript Menu { get { return Escena.Menu.GetComponent<MenuOptionScript>(); } }
-
 
 	static string Mensaje()
 	{
-		return HudNivel._messageArea.GetComponent<HUDMessageManager>()._message.text;
+		return Nivel.Hud._messageArea.GetComponent<HUDMessageManager>()._message.text;
 	}
 
 	[Fact]
@@ -26,7 +23,7 @@ public class LevelTests
 		Assert.Equal(3, GameObject.FindGameObjectsWithTag("Pest").Length);
 
 		Host.Run(30);
-		Assert.Equal("00:59", HudNivel._labelContador.text);
+		Assert.Equal("00:59", Nivel.Hud._labelContador.text);
 		Assert.Null(GameObject.FindGameObjectWithTag("Enemy"));
 
 		Host.Run(61);
@@ -34,8 +31,8 @@ public class LevelTests
 		Assert.True(jefe);
 		Assert.Contains(GameObject.FindGameObjectsWithTag("WaypointC"), w => Vector3.Distance(w.transform.position, jefe.transform.position) < 2);
 		Assert.Equal("The big cockroach is here!", Mensaje());
-		Assert.True(HudNivel._enemyHud.active);
-		Assert.False(HudNivel._hudContador.active);
+		Assert.True(Nivel.Hud._enemyHud.active);
+		Assert.False(Nivel.Hud._hudContador.active);
 		Assert.Empty(Host.Errors);
 	}
 
@@ -63,12 +60,12 @@ public class LevelTests
 		Nivel.Cargar();
 		Escena.Jugador.GetComponent<LifeComponent>().m_CurrentLife = 0;
 		Host.Run(Juego._tiempoPlayerLost - 0.5f);
-		Assert.False(Menu._hudMuerte.active);
+		Assert.False(Nivel.Menu._hudMuerte.active);
 
 		Host.Run(1);
-		Assert.True(Menu._hudMuerte.active);
+		Assert.True(Nivel.Menu._hudMuerte.active);
 		Assert.False(Escena.Jugador.GetComponent<CharacterControls>()._active);
-		Assert.False(Menu._menuContextualAvailable);
+		Assert.False(Nivel.Menu._menuContextualAvailable);
 	}
 
 	[Fact]
@@ -86,10 +83,10 @@ public class LevelTests
 		Assert.False(jefe.GetComponent<ScriptBTCucaracho>().enabled);
 		Host.Run(4.5f);
 		Assert.NotEqual(inicio, camara.position);
-		Assert.False(Menu._hudVictoria.active);
+		Assert.False(Nivel.Menu._hudVictoria.active);
 
 		Host.Run(1);
-		Assert.True(Menu._hudVictoria.active);
+		Assert.True(Nivel.Menu._hudVictoria.active);
 		Player guardado = Player.Read(Path.Combine(Host.PersistentDataPath, "save.xml"));
 		Assert.Equal(ESTADO.Completed, guardado._database.Single(l => l.name == "Nivel1").status);
 	}
@@ -104,7 +101,7 @@ public class LevelTests
 		GameObject pest = GameObject.FindGameObjectsWithTag("Pest")[0];
 		Assert.All(pest.GetComponents<MonoBehaviour>(), b => Assert.False(b.enabled));
 		Assert.False(Escena.Jugador.GetComponent<CharacterControls>()._active);
-		Assert.True(Menu._hudMenuContextual.active);
+		Assert.True(Nivel.Menu._hudMenuContextual.active);
 		Vector3 quieto = pest.transform.position;
 		Host.Run(2);
 		Assert.Equal(quieto, pest.transform.position);

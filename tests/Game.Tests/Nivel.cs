@@ -4,6 +4,9 @@ using UnityEngine;
 // A loaded Nivel1 with a profile, its countdown set, ready for the player's jobs.
 public static class Nivel
 {
+	public static HudComponent Hud { get { return Escena.CamaraHud.GetComponent<HudComponent>(); } }
+	public static MenuOptionScript Menu { get { return Escena.Menu.GetComponent<MenuOptionScript>(); } }
+
 	public static void Cargar(float cuentaAtras = 90)
 	{
 		Escena.Empezar("Ana");
@@ -18,6 +21,13 @@ public static class Nivel
 	{
 		GameObject go = (GameObject)Object.Instantiate(Resources.Load("Prefabs/" + prefab), donde, Quaternion.identity);
 		return go.GetComponent<T>();
+	}
+
+	// A button pressed for one frame, then the given number of frames run.
+	public static void Pulsar(string boton, int frames = 1)
+	{
+		Host.PressButton(boton);
+		Host.Step(frames);
 	}
 
 	// The pests go without being counted as killed, so that only what a test puts there acts.

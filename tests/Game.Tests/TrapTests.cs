@@ -23,12 +23,6 @@ public class TrapTests
 		return interruptor;
 	}
 
-	static void Pulsar()
-	{
-		Host.PressButton("Fire2");
-		Host.Step();
-	}
-
 	static LuzAlarma Luz()
 	{
 		GameObject alarma = Escena.Objeto("Alarma");
@@ -51,11 +45,11 @@ public class TrapTests
 		Host.Step();
 		Assert.False(fuego._flames.active);
 
-		Pulsar();
+		Nivel.Pulsar("Fire2");
 		Assert.False(fuego._flames.active);
 		Bert.transform.position = zona;
 		Host.Step();
-		Pulsar();
+		Nivel.Pulsar("Fire2");
 		Assert.True(fuego._flames.active);
 		Host.Step();
 		Assert.Equal(85, Vida.m_CurrentLife);
@@ -73,15 +67,15 @@ public class TrapTests
 		Bert.transform.position = interruptor.transform.position;
 		Host.Step(2);
 
-		Pulsar();
+		Nivel.Pulsar("Fire2");
 		Assert.True(luz._active);
 		Assert.True(luz._luz.active);
 		Host.Run(5.1f);
 		Assert.False(luz._active);
-		Pulsar();
+		Nivel.Pulsar("Fire2");
 		Assert.False(luz._active);
 		Host.Run(2);
-		Pulsar();
+		Nivel.Pulsar("Fire2");
 		Assert.True(luz._active);
 		Host.Run(7);
 
@@ -89,12 +83,12 @@ public class TrapTests
 		Host.Step();
 		Assert.Same(interruptor.iconoScript.altMat, interruptor.iconoScript.planoE.renderer.material);
 		Assert.True(GameObject.Find("Roto(Clone)"));
-		Pulsar();
+		Nivel.Pulsar("Fire2");
 		Assert.False(luz._active);
 		Host.Run(3);
 		Assert.False(interruptor._rota);
 		Assert.False(GameObject.Find("Roto(Clone)"));
-		Pulsar();
+		Nivel.Pulsar("Fire2");
 		Assert.True(luz._active);
 	}
 
