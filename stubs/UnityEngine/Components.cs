@@ -261,7 +261,7 @@ namespace UnityEngine
 		internal void Move(float dt)
 		{
 			if (!hasPath || stopped) return;
-			Vector3 d = target - transform.position;
+			Vector3 start = transform.position, d = target - start;
 			float step = speed * dt;
 			if (d.magnitude <= step) transform.position = target;
 			else
@@ -270,6 +270,7 @@ namespace UnityEngine
 				Vector3 flat = new Vector3(d.x, 0, d.z);
 				if (flat.sqrMagnitude > 1e-6f) transform.rotation = Quaternion.LookRotation(flat);
 			}
+			Runtime.Shove(collider, transform.position - start);
 		}
 	}
 }

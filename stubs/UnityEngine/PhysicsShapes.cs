@@ -30,18 +30,6 @@ namespace UnityEngine
 			return Math.Abs(d.x) < e.x + 2 * margin && Math.Abs(d.y) < e.y + 2 * margin && Math.Abs(d.z) < e.z + 2 * margin;
 		}
 
-		// The shortest move that takes a out of b, each shape taken as its box: along the axis where they
-		// overlap least, away from b's centre.
-		internal static Vector3 PushOut(Collider a, Collider b)
-		{
-			Bounds x = a.bounds, y = b.bounds;
-			Vector3 d = x.center - y.center, e = x.extents + y.extents;
-			float px = e.x - Math.Abs(d.x), py = e.y - Math.Abs(d.y), pz = e.z - Math.Abs(d.z);
-			if (px <= py && px <= pz) return new Vector3(d.x < 0 ? -px : px, 0, 0);
-			if (py <= pz) return new Vector3(0, d.y < 0 ? -py : py, 0);
-			return new Vector3(0, 0, d.z < 0 ? -pz : pz);
-		}
-
 		// The distance along a unit direction to where the ray enters the shape; as in Unity, a ray that
 		// starts inside a shape does not hit it.
 		internal static bool RayHits(Collider c, Vector3 origin, Vector3 dir, out float t)

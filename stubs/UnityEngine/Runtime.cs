@@ -405,11 +405,6 @@ namespace UnityEngine
 				if (body.useGravity) body.velocity += new Vector3(0, -9.81f, 0) * dt;
 				Collider own = body.collider;
 				bool solid = own != null && !own.isTrigger && own.enabled;
-				// A solid collider that has moved into the body pushes it out along the shortest way; each is
-				// checked again, as an earlier push may already have freed the body from it.
-				if (solid)
-					foreach (Collider c in Solid(own, all).Where(s => PhysicsShapes.Overlap(own, s, -0.001f)))
-						body.transform.position += PhysicsShapes.PushOut(own, c);
 				for (int axis = 0; axis < 3; axis++)
 				{
 					Vector3 move = Vector3.zero;
@@ -456,6 +451,15 @@ namespace UnityEngine
 					Contact(pair.Item1, pair.Item2, pair.Item1.isTrigger || pair.Item2.isTrigger, "Exit");
 			contacts.Clear();
 			contacts.UnionWith(now);
+		}
+
+		// A walking agent moves the bodies that its solid collider has moved into by the same step along
+		// the ground; their height stays with gravity and the floor.
+		internal static void Shove(Collider own, Vector3 step)
+		{
+			if (own == null || own.isTrigger || !own.enabled) return;
+			foreach (Rigidbody body in Solid(own, ActiveColliders().ToList()).Select(c => c.attachedRigidbody).Where(b => b != null && !b.isKinematic).Distinct())
+				body.transform.position += new Vector3(step.x, 0, step.z);
 		}
 
 		static List<Collider> Solid(Collider own, List<Collider> all)

@@ -27,10 +27,11 @@ public class BossTests
 	[Fact]
 	public void TheBossSeesThePlayerChasesHimAndHurtsHim()
 	{
-		// From each distance the boss walks into the player's body, which is pushed out in front of it.
-		foreach (float lejos in new[] { 8f, 12f, 16f })
+		// From each distance, once at an angle to the world axes, the boss walks into the player's body and
+		// shoves it ahead along its way, so that it bites him with him still in its view.
+		foreach (Vector3 desde in new[] { new Vector3(0, 0, 8), new Vector3(9, 0, 7.5f), new Vector3(0, 0, 16) })
 		{
-			GameObject jefe = Jefe(new Vector3(-10, 1, -10 + lejos), new Vector3(-10, 1, -10), new Vector3(-10, 1, -10));
+			GameObject jefe = Jefe(new Vector3(-10, 1, -10) + desde, new Vector3(-10, 1, -10), new Vector3(-10, 1, -10));
 			NavMeshAgent agente = jefe.GetComponent<NavMeshAgent>();
 			LifeComponent vida = Bert.GetComponent<LifeComponent>();
 			bool persigue = false;
@@ -42,6 +43,7 @@ public class BossTests
 			Assert.True(persigue);
 			Assert.Equal(70, vida.m_CurrentLife);
 			Assert.True(jefe.transform.Find("CucaModel/cucarachooorrrl").animation.IsPlaying("attack1"));
+			Assert.True(jefe.GetComponent<VistaEnemigo>().VistaConfirmado(Bert));
 		}
 		Assert.Empty(Host.Errors);
 	}

@@ -107,7 +107,8 @@ public class ItemTests
 		Nivel.Pulsar("Fire1");
 		Rigidbody bengala = Object.FindObjectsOfType(typeof(Rigidbody)).Cast<Rigidbody>().Single(r => r.name == "Bengala(Clone)");
 		Assert.Equal(17, Vector3.Dot(bengala.velocity, Bert.transform.forward), 1);
-		Host.Step();
+		Host.Step(5);
+		Assert.True(Vector3.Dot(bengala.transform.position - Bert.transform.position, Bert.transform.forward) > 1);
 		Nivel.Pulsar("Fire1");
 		Assert.Equal(1, Nivel.Cuantos("Bengala"));
 		Host.Run(12);
