@@ -112,9 +112,10 @@ public class CharacterControls : MonoBehaviour {
 				// Calculate how fast we should be moving
 				Vector3 targetVelocity = new Vector3(inputHorizontal, 0, inputVertical);
 				
-				// Normalized, so partial and diagonal input both give full speed. This also zeroes
-				// vertical speed on every grounded step.
-				rigidbody.velocity = targetVelocity.normalized*speed;
+				// Normalized, so partial input past the deadzone and diagonal input both give full
+				// speed; input inside it stops the character. This also zeroes vertical speed on
+				// every grounded step.
+				rigidbody.velocity = moving ? targetVelocity.normalized*speed : Vector3.zero;
 			} else {
 				rigidbody.velocity = new Vector3(0,0,0);
 			}

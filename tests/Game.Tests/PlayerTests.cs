@@ -31,6 +31,9 @@ public class PlayerTests
 		Host.Step(2);
 		Assert.Equal(0, Bert.rigidbody.velocity.x, 3);
 		Assert.True(Bert.transform.Find("BertModelo/Bert").animation.IsPlaying("idle2"));
+		Host.SetAxis("Horizontal", 0.2f);
+		Host.Step(2);
+		Assert.Equal(0, Bert.rigidbody.velocity.x, 3);
 
 		Host.SetAxis("Horizontal", 1);
 		Bert.SendMessage("Morir");
