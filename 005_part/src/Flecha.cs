@@ -9,7 +9,7 @@ public class Flecha : MonoBehaviour
 	void Update()
 	{
 		// Moves the parent, which is destroyed on any trigger hit.
-		transform.parent.Translate (transform.forward * _speed * Time.deltaTime);
+		transform.parent.Translate (transform.forward * _speed * Time.deltaTime, Space.World);
 	}
 	
 	void OnTriggerEnter (Collider target)
