@@ -33,14 +33,12 @@ public class Interruptor : MonoBehaviour {
 	// Update is called once per frame
 	void Update () 
 	{
-		// playerDentro is set in OnTriggerStay and cleared every frame, so it holds only while the
+		// playerDentro is set in OnTriggerStay and cleared every physics step, so it holds only while the
 		// player keeps touching the trigger.
 		if (playerDentro && GameManagerSingleton.Instance.gameObject.GetComponent<GestorInputs>().GetButtonDown("Fire2") )
 		{
 			InteractuarInterruptor();
 		}
-		
-		playerDentro = false;
 		
 		// With duracionRota 0 a broken switch stays broken until Reparar is called.
 		if (_rota && duracionRota != 0)
@@ -67,6 +65,11 @@ public class Interruptor : MonoBehaviour {
 		}
 		
 		iconoScript.CambiarMaterial(_rota);
+	}
+	
+	void FixedUpdate ()
+	{
+		playerDentro = false;
 	}
 	
 	void OnTriggerStay(Collider col)
