@@ -19,7 +19,8 @@ public class LevelManager : MonoBehaviour {
 
 	/// <summary>
 	/// Each line of the file reads "level|prereq1,prereq2"; an empty second field means no
-	/// prerequisites. A line without '|' or a duplicated level name throws.
+	/// prerequisites. Blank lines are skipped; any other line without '|' or a duplicated level
+	/// name throws.
 	/// </summary>
 	void Start()
 	{
@@ -32,6 +33,11 @@ public class LevelManager : MonoBehaviour {
 
 		foreach(string line in lines)
 		{
+			if (line.Trim().Length == 0)
+			{
+				continue;
+			}
+
 			string[] lvl = line.Split('|');
 
 			string nivel = lvl[0];
