@@ -8,6 +8,7 @@ public class Llamas : MonoBehaviour {
 	public float _tickTime;
 	
 	private bool _active;
+	private int _inside;
 	
 	// Use this for initialization
 	void Start () 
@@ -38,6 +39,7 @@ public class Llamas : MonoBehaviour {
 		{
 			colision.SendMessage("receiveDamage", _damage, SendMessageOptions.DontRequireReceiver);
 			_active = true;
+			_inside++;
 			
 			if (colision.name.Contains("Cucaracho"))
 			SendMessage("caiEnTrampa",SendMessageOptions.DontRequireReceiver);
@@ -71,9 +73,14 @@ public class Llamas : MonoBehaviour {
 	{
 		if (colision.tag == "Player" || colision.tag == "Pest" || colision.tag == "Enemy")
 		{
-			// Any target leaving stops the timer, even if others are still inside.
-			_active = false;
-			_time = 0f;
+			// The timer stops only when the last target inside has left.
+			_inside--;
+			if (_inside <= 0)
+			{
+				_inside = 0;
+				_active = false;
+				_time = 0f;
+			}
 		}
 	}
 }

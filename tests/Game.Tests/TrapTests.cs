@@ -55,6 +55,14 @@ public class TrapTests
 		Assert.Equal(85, Vida.m_CurrentLife);
 		Host.Run(1.5f);
 		Assert.Equal(70, Vida.m_CurrentLife);
+
+		// A second target walking in and out again leaves the flames burning the player.
+		GameObject otra = Escena.Caja("Otra", null, zona, Vector3.one, "Pest");
+		Host.Step();
+		otra.transform.position = zona + new Vector3(10, 0, 0);
+		Host.Step();
+		Host.Run(1.5f);
+		Assert.Equal(55, Vida.m_CurrentLife);
 		Assert.Empty(Host.Errors);
 	}
 
