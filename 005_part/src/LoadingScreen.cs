@@ -21,8 +21,12 @@ public class LoadingScreen : MonoBehaviour {
 
 	void Awake()
 	{
-		// The last instance to wake up replaces the static reference; older ones are not
-		// destroyed.
+		// The first instance to wake up is kept; later ones are destroyed.
+		if (instance != null && instance != this)
+		{
+			Destroy(gameObject);
+			return;
+		}
 		instance = this;
 		DontDestroyOnLoad(gameObject);
 		_nivel = string.Empty;
@@ -36,7 +40,7 @@ public class LoadingScreen : MonoBehaviour {
 
 	IEnumerator OnLevelWasLoaded(int level)
 	{
-		if (Application.loadedLevelName == "LoadingScreen")
+		if (instance == this && Application.loadedLevelName == "LoadingScreen")
 		{
 			// Waits a second so the loading screen is visible before the asynchronous load begins.
 			yield return new WaitForSeconds(1.0f);
