@@ -47,7 +47,7 @@ public class MemoryManager : MonoBehaviour
 		{
 			CorteTrampa obj = _mem.Dequeue() as CorteTrampa; //no se si es el mas optimo
 			
-			if (obj != null)
+			if (obj != null && !_mem.Contains(obj))
 			{
 				activarMeshLink(obj);
 			}
