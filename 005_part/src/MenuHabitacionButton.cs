@@ -15,7 +15,7 @@ public class MenuHabitacionButton : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		
-		// Without a TextMesh nothing is set up here, but Update still reads _text.
+		// Without a TextMesh nothing is set up here.
 		if (_text != null)
 		{
 			string text = GameManagerSingleton.Instance.GetComponent<ManagerMensajes>().GetTexto(_item);
@@ -46,6 +46,8 @@ public class MenuHabitacionButton : MonoBehaviour {
 
 	// Update is called once per frame
 	void Update () {
+		if (_text == null)
+			return;
 	
 		if (_selected)
 		{
