@@ -116,12 +116,25 @@ public class ScriptBTMeon : MonoBehaviour, IAgent {
     {
         if (vistoAlgo)
         {
-            // Redraws until a waypoint lies at least _fleeDistance from the player, so at least
-            // one such waypoint must exist. destList must not be empty in either branch.
-            do {
-                int num = UnityEngine.Random.Range(0,destList.Length);
-                destiny = destList[num].transform;
-            } while (Vector3.Distance(_player.transform.position, destiny.transform.position)<_fleeDistance);
+            // Redraws until a waypoint lies at least _fleeDistance from the player; if no such
+            // waypoint exists, the farthest one is used. destList must not be empty in either branch.
+            Transform lejano = destList[0].transform;
+            foreach (GameObject wp in destList)
+            {
+                if (Vector3.Distance(_player.transform.position, wp.transform.position) > Vector3.Distance(_player.transform.position, lejano.position))
+                    lejano = wp.transform;
+            }
+            if (Vector3.Distance(_player.transform.position, lejano.position) < _fleeDistance)
+            {
+                destiny = lejano;
+            }
+            else
+            {
+                do {
+                    int num = UnityEngine.Random.Range(0,destList.Length);
+                    destiny = destList[num].transform;
+                } while (Vector3.Distance(_player.transform.position, destiny.transform.position)<_fleeDistance);
+            }
             
         }
         else

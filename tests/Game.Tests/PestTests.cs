@@ -151,6 +151,14 @@ public class PestTests
 			ia.InitSetDestinationAction(null);
 			Assert.True(Vector3.Distance(meon.GetComponent<NavMeshAgent>().destination, Bert.transform.position) >= 15);
 		}
+
+		// With every waypoint nearer than the flee distance, the farthest one is taken.
+		ia._fleeDistance = 1000;
+		var eleccion = new System.Threading.Thread(() => ia.InitSetDestinationAction(null)) { IsBackground = true };
+		eleccion.Start();
+		Assert.True(eleccion.Join(5000));
+		float lejos = ia.destList.Max(w => Vector3.Distance(w.transform.position, Bert.transform.position));
+		Assert.Equal(lejos, Vector3.Distance(meon.GetComponent<NavMeshAgent>().destination, Bert.transform.position), 3);
 	}
 
 	[Fact]
