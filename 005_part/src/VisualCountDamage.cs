@@ -58,6 +58,7 @@ public class VisualCountDamage : MonoBehaviour {
         _texto.renderer.material.color = new Color(originalColour.r, originalColour.g, originalColour.b, 1);
 
         // Hides the text once the fade has run its full duration.
+        CancelInvoke("HideDamage");
         Invoke("HideDamage", duracion);
         contDuracion = duracion;
     }

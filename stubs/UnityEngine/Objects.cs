@@ -122,6 +122,7 @@ namespace UnityEngine
 		public Coroutine StartCoroutine(IEnumerator routine) { return Runtime.StartCoroutine(this, routine); }
 		public Coroutine StartCoroutine(string methodName) { return (Coroutine)Runtime.Call(this, methodName); }
 		public void Invoke(string methodName, float time) { Runtime.Invoke(this, methodName, time); }
+		public void CancelInvoke(string methodName) { Runtime.CancelInvoke(this, methodName); }
 	}
 
 	public sealed class GameObject : Object

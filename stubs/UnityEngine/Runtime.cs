@@ -205,6 +205,11 @@ namespace UnityEngine
 			invokes.Add(new Invocation { owner = owner, method = method, time = Time.time + delay });
 		}
 
+		internal static void CancelInvoke(MonoBehaviour owner, string method)
+		{
+			invokes.RemoveAll(i => i.owner == owner && i.method == method);
+		}
+
 		// ---- Instantiate and Destroy ----
 
 		internal static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
