@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 9: the boss, run by its behaviour trees.
+// The boss, run by its behaviour trees.
 public class BossTests
 {
 	static GameObject Bert { get { return Escena.Jugador; } }

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 14: the encyclopedia, reached from the room.
+// The encyclopedia, reached from the room.
 public class EncyclopediaTests
 {
 	static GestionEnciclopedia Abrir(SystemLanguage idioma = SystemLanguage.English)

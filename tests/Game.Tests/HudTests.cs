@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 4: the HUD and its menus in a level.
+// The HUD and its menus in a level.
 public class HudTests
 {
 	static float Escala(string barra)

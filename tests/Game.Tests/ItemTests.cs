@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Job 6: the weapon manager, the items, crates and health boxes.
+// The weapon manager, the items, crates and health boxes.
 public class ItemTests
 {
 	static GameObject Bert { get { return Escena.Jugador; } }

@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Job 3: the course of a level, from its load to its end.
+// The course of a level, from its load to its end.
 public class LevelTests
 {
 	static GameManagerSingleton Juego { get { return GameManagerSingleton.Instance; } }

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 7: life, damage and death.
+// Life, damage and death.
 public class LifeTests
 {
 	[Fact]

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 13: the room's menu, the travelling between its views, windows and the other screens.
+// The room's menu, the travelling between its views, windows and the other screens.
 public class MenuTests
 {
 	static HabitacionWindow Habitacion()

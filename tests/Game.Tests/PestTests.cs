@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 using Behave.Runtime;
 
-// Jobs 10 to 12: the pests, run by their behaviour trees.
+// The pests, run by their behaviour trees.
 public class PestTests
 {
 	static GameObject Bert { get { return Escena.Jugador; } }

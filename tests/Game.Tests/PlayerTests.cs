@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 5: the player's controls, input, animation, flashlight, footsteps and blinking.
+// The player's controls, input, animation, flashlight, footsteps and blinking.
 public class PlayerTests
 {
 	static GameObject Bert { get { return Escena.Jugador; } }

@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Job 2: profiles and progress.
+// Profiles and progress.
 public class ProfileTests
 {
 	static MenuHabitacionButton BotonNuevo()

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using UnityEngine;
 using Xunit;
 
-// Jobs 16 and 17: sound and music, and the small effects.
+// Sound and music, and the small effects.
 public class SoundTests
 {
 	static AudioSource Fuente(GameObject padre, string nombre)

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 1: the game's start, through the first scene's own scripts.
+// The game's start, through the first scene's own scripts.
 public class StartTests
 {
 	[Fact]

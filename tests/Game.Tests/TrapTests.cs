@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Job 8: switches and the traps they drive, mines, tiles and the boss's memory of traps.
+// Switches and the traps they drive, mines, tiles and the boss's memory of traps.
 public class TrapTests
 {
 	static GameObject Bert { get { return Escena.Jugador; } }

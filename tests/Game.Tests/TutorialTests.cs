@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 15: the tutorial's controller and triggers.
+// The tutorial's controller and triggers.
 public class TutorialTests
 {
 	static HUDMessageManager Mensajes
