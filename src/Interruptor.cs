@@ -33,8 +33,8 @@ public class Interruptor : MonoBehaviour {
 	// Update is called once per frame
 	void Update () 
 	{
-		// playerDentro is set in OnTriggerStay and cleared every physics step, so it holds only while the
-		// player keeps touching the trigger.
+		// playerDentro is set in OnTriggerStay and cleared every physics step, so it holds only while
+		// the player keeps touching the trigger.
 		if (playerDentro && GameManagerSingleton.Instance.gameObject.GetComponent<GestorInputs>().GetButtonDown("Fire2") )
 		{
 			InteractuarInterruptor();
